@@ -12,7 +12,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 
-using Common;
 
 namespace ZenroNor
 {

@@ -1,7 +1,5 @@
 using System;
-using System.Windows;
 using System.Windows.Forms;
-using System.Windows.Media;
 using System.ServiceModel;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -8,7 +8,6 @@ using Telerik.WinControls.Themes;
 using System.Drawing.Printing;
 using System.Drawing;
 using System.ServiceModel;
-using Common;
 
 namespace ZenroNor
 {

@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Management;
 using System.Windows.Forms;
 
-using ABCpdf;
 
 using HtmlAgilityPack;
 
@@ -17,7 +16,6 @@ using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 
-using UsernameTokenLibrary;
 
 #endregion
 

@@ -11,7 +11,6 @@ using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Styles;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
-using ZenroNor.QuoteConversionWebService;
 
 namespace ZenroNor
 {

@@ -9,7 +9,6 @@ using Telerik.WinControls.UI;
 using System.Diagnostics;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using ABCpdf;
 using System.Management;
 using System.Security.Cryptography;
 

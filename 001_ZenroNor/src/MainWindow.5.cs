@@ -11,7 +11,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Export;
 using Telerik.WinControls;
 using Microsoft.Win32;
-using UsernameTokenLibrary;
 using System.Web;
 using System.ServiceModel;
 using System.Linq;

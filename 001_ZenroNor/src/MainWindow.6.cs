@@ -10,7 +10,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
-using UsernameTokenLibrary;
 using Telerik.WinControls.UI.Events;
 using Microsoft.Win32;
 

@@ -1,7 +1,5 @@
 namespace ZenroNor.QuotingEngine.LANSAVIK
 {
-    using ABCpdf;
-    using AssociationsQuery;
     using HtmlAgilityPack;
     using Microsoft.Win32;
     using System;

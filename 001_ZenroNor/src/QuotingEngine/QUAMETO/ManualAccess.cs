@@ -1,6 +1,5 @@
 namespace ZenroNor.QuotingEngine.QUAMETO
 {
-    using Common;
     using HtmlAgilityPack;
     using System;
     using System.Collections.Generic;

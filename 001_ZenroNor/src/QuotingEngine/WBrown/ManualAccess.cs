@@ -7,7 +7,6 @@ using System.Collections.Specialized;
 using Microsoft.Win32;
 using System.Runtime.InteropServices;
 using ZenroNor.LANVORAQuotingService;
-using ZenroNor.AXISQuotingService;
 using HtmlAgilityPack;
 using System.IO;
 using System.Windows.Forms;

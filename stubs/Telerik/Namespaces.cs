@@ -1,0 +1,5 @@
+// Stand-in for Telerik UI for WinForms: namespaces that the program names in `using` lines only.
+namespace Telerik.WinControls.Primitives
+{
+    internal static class NamespacePlaceholder { }
+}
