@@ -232,22 +232,22 @@ namespace ZenroNor {
                     pilotRow.HistoryTabsViewed = 0;
                     if ((((short)(this.radPageViewPagePilotsHistory.Tag)) 
                                 == 0)) {
-                        pilotRow.HistoryTabsViewed = (pilotRow.HistoryTabsViewed 
+                        pilotRow.HistoryTabsViewed = (short)(pilotRow.HistoryTabsViewed 
                                     | 1);
                     }
                     if ((((short)(this.radPageViewPagePilotsMedical.Tag)) 
                                 == 0)) {
-                        pilotRow.HistoryTabsViewed = (pilotRow.HistoryTabsViewed 
+                        pilotRow.HistoryTabsViewed = (short)(pilotRow.HistoryTabsViewed 
                                     | 2);
                     }
                     if ((((short)(this.radPageViewPagePilotsLimits.Tag)) 
                                 == 0)) {
-                        pilotRow.HistoryTabsViewed = (pilotRow.HistoryTabsViewed 
+                        pilotRow.HistoryTabsViewed = (short)(pilotRow.HistoryTabsViewed 
                                     | 4);
                     }
                     if ((((short)(this.radPageViewPagePilotsArrests.Tag)) 
                                 == 0)) {
-                        pilotRow.HistoryTabsViewed = (pilotRow.HistoryTabsViewed 
+                        pilotRow.HistoryTabsViewed = (short)(pilotRow.HistoryTabsViewed 
                                     | 8);
                     }
                 }

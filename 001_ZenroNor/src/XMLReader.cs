@@ -672,7 +672,7 @@ namespace ZenroNor
             }
             else
             {
-                pilotRow.Age = (int)pilot.Age;
+                pilotRow.Age = (short)pilot.Age;
             }
 
             pilotRow.Certificate = getIndexedQuoteValue(pilot.Certificate, new string[] { "STUDENT", "RECREATIONAL", "SPORT", "PRIVATE", "COMMERCIAL", "ATP" }, 3);
@@ -704,12 +704,12 @@ namespace ZenroNor
             pilotRow.School = (short)pilot.SchoolCode;
             pilotRow.MakeSchoolLast12 = pilot.ManufactGFSchoolLastYear;
 
-            pilotRow.HoursTotal = (int)pilot.HoursTotal;
-            pilotRow.HoursLast12 = (int)pilot.HoursLast12;
+            pilotRow.HoursTotal = (short)pilot.HoursTotal;
+            pilotRow.HoursLast12 = (short)pilot.HoursLast12;
             pilotRow.HoursTailwheel = (short)pilot.HoursTailwheel;
             pilotRow.HoursRetracts = (short)pilot.HoursRetracts;
             pilotRow.HoursFloats = (short)pilot.HoursFloats;
-            pilotRow.HoursMultiEngine = (int)pilot.HoursMultiengine;
+            pilotRow.HoursMultiEngine = (short)pilot.HoursMultiengine;
             pilotRow.HoursRotorwing = (short)pilot.HoursRotorwing;
 
             pilotRow.HistoryTabsViewed = pilot.HistoryTabsViewed;
@@ -755,8 +755,8 @@ namespace ZenroNor
                         {
                             pilotRow.HoursAC1GUID = quoteRow.Aircraft1;
                             pilotRow.HoursAC1IsPilot = aircraftRef.IsAPilot;
-                            pilotRow.HoursAC1Total = (int)aircraftRef.HoursTotal;
-                            pilotRow.HoursAC1Last12 = (int)aircraftRef.HoursLast12;
+                            pilotRow.HoursAC1Total = (short)aircraftRef.HoursTotal;
+                            pilotRow.HoursAC1Last12 = (short)aircraftRef.HoursLast12;
                         }
                         continue;
 
@@ -764,8 +764,8 @@ namespace ZenroNor
                         {
                             pilotRow.HoursAC2GUID = quoteRow.Aircraft2;
                             pilotRow.HoursAC2IsPilot = aircraftRef.IsAPilot;
-                            pilotRow.HoursAC2Total = (int)aircraftRef.HoursTotal;
-                            pilotRow.HoursAC2Last12 = (int)aircraftRef.HoursLast12;
+                            pilotRow.HoursAC2Total = (short)aircraftRef.HoursTotal;
+                            pilotRow.HoursAC2Last12 = (short)aircraftRef.HoursLast12;
                         }
                         continue;
 
@@ -773,8 +773,8 @@ namespace ZenroNor
                         {
                             pilotRow.HoursAC3GUID = quoteRow.Aircraft3;
                             pilotRow.HoursAC3IsPilot = aircraftRef.IsAPilot;
-                            pilotRow.HoursAC3Total = (int)aircraftRef.HoursTotal;
-                            pilotRow.HoursAC3Last12 = (int)aircraftRef.HoursLast12;
+                            pilotRow.HoursAC3Total = (short)aircraftRef.HoursTotal;
+                            pilotRow.HoursAC3Last12 = (short)aircraftRef.HoursLast12;
                         }
                         continue;
 
@@ -782,8 +782,8 @@ namespace ZenroNor
                         {
                             pilotRow.HoursAC4GUID = quoteRow.Aircraft4;
                             pilotRow.HoursAC4IsPilot = aircraftRef.IsAPilot;
-                            pilotRow.HoursAC4Total = (int)aircraftRef.HoursTotal;
-                            pilotRow.HoursAC4Last12 = (int)aircraftRef.HoursLast12;
+                            pilotRow.HoursAC4Total = (short)aircraftRef.HoursTotal;
+                            pilotRow.HoursAC4Last12 = (short)aircraftRef.HoursLast12;
                         }
                         continue;
                     }

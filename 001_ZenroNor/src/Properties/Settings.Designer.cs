@@ -13,6 +13,16 @@ namespace ZenroNor.Properties {
             }
         }
 
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost\\PELTARO;Initial Catalog=PeltaRo;User ID=PeltaRoClient;Password=YOUR_PASSWORD")]
+        public string PeltaRoConnectionString {
+            get {
+                return ((string)(this["PeltaRoConnectionString"]));
+            }
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
