@@ -892,7 +892,9 @@ namespace ZenroNor
                     newRow.LANVORAQuoteNumbers = piece + "," + newRow.LANVORAQuoteNumbers;
                     // The URL list is prepended in step with the numbers, so both lists stay
                     // reversed in the same order and pair by index.
-                    newRow.LANVORAQuoteURLs = "http://elad.aigaviation.com/QuoteSummary.asp?ControlNo=" + piece + "," + newRow.LANVORAQuoteURLs;
+                    // The link takes the number from its first digit on: "AB123" links with "123".
+                    int firstDigit = piece.IndexOfAny("0123456789".ToCharArray());
+                    newRow.LANVORAQuoteURLs = "http://elad.aigaviation.com/QuoteSummary.asp?ControlNo=" + (firstDigit > -1 ? piece.Substring(firstDigit) : piece) + "," + newRow.LANVORAQuoteURLs;
                 }
                 newRow.LANVORAQuoteNumbers = newRow.LANVORAQuoteNumbers.TrimEnd(new char[] { ',' });
                 newRow.LANVORAQuoteURLs = newRow.LANVORAQuoteURLs.TrimEnd(new char[] { ',' });
@@ -1274,11 +1276,11 @@ namespace ZenroNor
             // take quote number and URL lists and seperate/combine them
             split = quoteSql.GlobalQuoteNumbers.Split(new char[] { ',' });
             quoteAccess.GlobalQuoteNumbers = "";
-            // Global keeps only numbers, capped at 255 characters. Its URLs are rebuilt on import.
+            // Global keeps only numbers, capped at the Access column's 50 characters. Its URLs are rebuilt on import.
             for (int i = 0; i < split.Length; i++)
             {
                 String testNumbers = split[i] + "," + quoteAccess.GlobalQuoteNumbers;
-                if (testNumbers.Length <= 255 ) quoteAccess.GlobalQuoteNumbers = testNumbers;
+                if (testNumbers.Length <= 50 ) quoteAccess.GlobalQuoteNumbers = testNumbers;
             }
             quoteAccess.GlobalQuoteNumbers = quoteAccess.GlobalQuoteNumbers.TrimEnd(new char[] { ',' });
             quoteAccess.GlobalQuoteDate = quoteSql.GlobalQuoteDate.Date;

@@ -224,8 +224,8 @@ namespace ZenroNor {
                 // has subscribed. Checking for null avoids a NullReferenceException when there are
                 // no handlers.
                 base.OnRowChanged(e);
-                if ((this.Pilots_AccessRowChanged != null)) {
-                    this.Pilots_AccessRowChanged(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
+                if ((this.co != null)) {
+                    this.co(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
                 }
             }
             
@@ -235,8 +235,8 @@ namespace ZenroNor {
                 // The changing event fires before the change is committed, so a handler that
                 // throws here stops the change to the row.
                 base.OnRowChanging(e);
-                if ((this.Pilots_AccessRowChanging != null)) {
-                    this.Pilots_AccessRowChanging(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
+                if ((this.cn != null)) {
+                    this.cn(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
                 }
             }
             
@@ -246,8 +246,8 @@ namespace ZenroNor {
                 // After deletion the row is marked Deleted, so reading its current values in a
                 // handler throws. Only its original values are still readable.
                 base.OnRowDeleted(e);
-                if ((this.Pilots_AccessRowDeleted != null)) {
-                    this.Pilots_AccessRowDeleted(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
+                if ((this.cq != null)) {
+                    this.cq(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
                 }
             }
             
@@ -255,8 +255,8 @@ namespace ZenroNor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Pilots_AccessRowDeleting != null)) {
-                    this.Pilots_AccessRowDeleting(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
+                if ((this.cp != null)) {
+                    this.cp(this, new Pilots_AccessRowChangeEvent(((Pilots_AccessRow)(e.Row)), e.Action));
                 }
             }
             

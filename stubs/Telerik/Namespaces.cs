@@ -3,3 +3,8 @@ namespace Telerik.WinControls.Primitives
 {
     internal static class NamespacePlaceholder { }
 }
+
+namespace Telerik.WinControls.UI.Localization
+{
+    internal static class NamespacePlaceholder { }
+}
