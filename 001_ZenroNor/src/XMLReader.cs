@@ -165,7 +165,7 @@ namespace ZenroNor
 
             quoteRow.Comments = getStringQuoteValue(quote.Comments, 255);
 
-            quoteRow.AviationHoldingCompany = (short)quote.HoldingCompany;
+            quoteRow.AviationHoldingCompany = quote.HoldingCompany;
         }
 
         void parsePrimaryInsured(PeltaRoServerDataSet.QuotesRow quoteRow)
@@ -561,15 +561,15 @@ namespace ZenroNor
 
             aircraftRow.BaseStorage = getIndexedQuoteValue(aircraft.BaseStorage, new string[] { "UNKNOWN", "HANGARED", "MOORED", "TIED" }, 0);
 
-            aircraftRow.OffAirportOperations = (int)aircraft.OffAirportOperations;
+            aircraftRow.OffAirportOperations = aircraft.OffAirportOperations;
 
             aircraftRow.Modifications = aircraft.Modifications;
             aircraftRow.ModificationsComments = getStringQuoteValue(aircraft.ModificationsComments, 255);
 
             aircraftRow.GearModifications = aircraft.GearModifications;
-            aircraftRow.EngineModifications = (short)aircraft.EngineModifications;
-            aircraftRow.ExperimentalOtherEngine = (short)aircraft.ExperimentalOtherEngine;
-            aircraftRow.AvionicsModifications = (short)aircraft.AvionicsModifications;
+            aircraftRow.EngineModifications = aircraft.EngineModifications;
+            aircraftRow.ExperimentalOtherEngine = aircraft.ExperimentalOtherEngine;
+            aircraftRow.AvionicsModifications = aircraft.AvionicsModifications;
 
             // Parse TAA
             if (aircraft.TaaCertified)
