@@ -425,7 +425,7 @@ namespace ZenroNor {
                             else {
                                 // With all five slots filled, no row is added and the current
                                 // pilot stays selected.
-                                this.aqMessageBox.Show("There is a limit of 5 pilots per quote.", System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Exclamation);
+                                aqMessageBox.Show("There is a limit of 5 pilots per quote.", System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Exclamation);
                             }
                         }
                     }

@@ -123,7 +123,7 @@ namespace ZenroNor
             //Validate All Controls
             this.Validate();
 
-            if(databaseType == DatabaseType.MSSQL)
+            if(databaseType == (int)DatabaseType.MSSQL)
             {
                 //Update The Quote
                 this.quotesBindingSource.EndEdit();

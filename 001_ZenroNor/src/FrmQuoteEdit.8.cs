@@ -78,7 +78,7 @@ namespace ZenroNor
                 foreach (string s in ussicmakes)
                     quameTo_Aircraft_ListTableAdapter.FillByYearAndMake(peltaRoClientDataSet.QUAMETO_Aircraft_List,
                         (string)radDropDownListAircraftYear.SelectedValue, s);
-                quametoListLoading = true;
+                quametoListLoading = false;
             }
 
             // add the NULL field
@@ -154,7 +154,7 @@ namespace ZenroNor
                 foreach (string s in ussicmakes)
                     london_Aircraft_ListTableAdapter.FillByYearAndMake(peltaRoClientDataSet.London_Aircraft_List,
                         (string)radDropDownListAircraftYear.SelectedValue, s);
-                londonListLoading = true;
+                londonListLoading = false;
             }
 
             // add the NULL field

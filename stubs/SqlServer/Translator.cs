@@ -181,6 +181,7 @@ namespace SqlServerStandIn
                 {
                     if (StringFunctions.Contains(token.Text)) return true;
                     if ((token.Is("ISNULL") || token.Is("COALESCE")) && IsString(tokens, i + 2, Matching(tokens, i + 1))) return true;
+                    if (token.Is("CONVERT") && tokens[i + 2].Text.IndexOf("char", StringComparison.OrdinalIgnoreCase) >= 0) return true;
                     continue;
                 }
                 if ((token.Kind == TokenKind.Word || token.Kind == TokenKind.Quoted) && !(i + 1 < to && tokens[i + 1].Text == "."))
@@ -268,6 +269,7 @@ namespace SqlServerStandIn
                 case "LEFT": return "substr(" + args[0] + ", 1, " + args[1] + ")";
                 case "RIGHT": return "substr(" + args[0] + ", -(" + args[1] + "))";
                 case "SUBSTRING": return "substr(" + string.Join(", ", args) + ")";
+                case "CONVERT": return "CAST(" + args[1] + " AS " + (args[0].IndexOf("char", StringComparison.OrdinalIgnoreCase) >= 0 ? "TEXT" : "INTEGER") + ")";
                 case "LEN": return "length(rtrim(" + args[0] + "))";
                 case "DATEDIFF":
                     if (!args[0].Equals("day", StringComparison.OrdinalIgnoreCase) && !args[0].Equals("dd", StringComparison.OrdinalIgnoreCase))

@@ -80,6 +80,7 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
+    [TypeDescriptionProvider(typeof(BoundPropertyProvider))]
     public class RadCheckBox : CheckBox, ISupportInitialize, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
@@ -124,6 +125,7 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
+    [TypeDescriptionProvider(typeof(BoundPropertyProvider))]
     public class RadRadioButton : RadioButton, ISupportInitialize, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
@@ -157,19 +159,6 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    public class RadTextBox : TextBox, ISupportInitialize, RadControl
-    {
-        private readonly RootRadElement rootElement = new RootRadElement();
-
-        public string ThemeName { get; set; }
-
-        public RootRadElement RootElement { get { return rootElement; } }
-
-        public void BeginInit() { }
-
-        public void EndInit() { }
-    }
-
     public class RadTextBoxControl : TextBox, ISupportInitialize, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
@@ -183,6 +172,20 @@ namespace Telerik.WinControls.UI
             get { return ReadOnly; }
             set { ReadOnly = value; }
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    /// <summary>A panel that groups controls; its text is not shown.</summary>
+    public class RadPanel : Panel, ISupportInitialize, RadControl
+    {
+        private readonly RootRadElement rootElement = new RootRadElement();
+
+        public string ThemeName { get; set; }
+
+        public RootRadElement RootElement { get { return rootElement; } }
 
         public void BeginInit() { }
 

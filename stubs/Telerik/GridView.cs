@@ -1,5 +1,5 @@
 // Stand-in for Telerik UI for WinForms' RadGridView: a DataGridView whose Telerik-shaped members
-// (template, columns, rows, cells, formatting events) are thin views over the DataGridView's own.
+// (template, columns, rows, cells, editors, formatting events) are thin views over the DataGridView's own.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,14 +19,20 @@ namespace Telerik.WinControls.UI
         private readonly MasterGridViewTemplate masterTemplate;
         private readonly GridViewRowCollection rows;
         private readonly GridViewInfo masterView;
+        private readonly GridTableElement tableElement;
+        private RadTextBoxEditor textBoxEditor;
+        private RadCheckBoxEditor checkBoxEditor;
 
         public RadGridView()
         {
             masterTemplate = new MasterGridViewTemplate(this);
             rows = new GridViewRowCollection(this);
             masterView = new GridViewInfo(this);
+            tableElement = new GridTableElement(this);
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             BackgroundColor = SystemColors.Window;
+            // Tips come from ToolTipTextNeeded, shown by the grid itself (see OnCellMouseEnter).
+            ShowCellToolTips = false;
         }
 
         public string ThemeName { get; set; }
@@ -37,7 +43,22 @@ namespace Telerik.WinControls.UI
 
         public GridViewInfo MasterView { get { return masterView; } }
 
+        public GridTableElement TableElement { get { return tableElement; } }
+
         public new GridViewRowCollection Rows { get { return rows; } }
+
+        /// <summary>The master template's columns.</summary>
+        public new GridViewColumnCollection Columns { get { return masterTemplate.Columns; } }
+
+        /// <summary>The current cell, or null when there is none.</summary>
+        public new GridViewCellInfo CurrentCell
+        {
+            get
+            {
+                DataGridViewCell cell = base.CurrentCell;
+                return cell == null ? null : new GridViewCellInfo(cell);
+            }
+        }
 
         public bool AutoSizeRows
         {
@@ -55,6 +76,21 @@ namespace Telerik.WinControls.UI
         /// <summary>Raised for every cell shown, header cells included.</summary>
         public event CellFormattingEventHandler ViewCellFormatting;
 
+        public new event CurrentCellChangedEventHandler CurrentCellChanged;
+
+        /// <summary>
+        /// Raised while a cell is edited: for a check box cell at each click, with a
+        /// RadCheckBoxEditor as the sender; for a text cell at each keystroke, with a
+        /// RadTextBoxEditor as the sender.
+        /// </summary>
+        public event EventHandler ValueChanged;
+
+        /// <summary>Raised when a cell's editor is shown.</summary>
+        public event GridViewCellEventHandler CellEditorInitialized;
+
+        /// <summary>Raised when the mouse enters a data cell; the sender is that cell's GridDataCellElement.</summary>
+        public event ToolTipTextNeededEventHandler ToolTipTextNeeded;
+
         internal GridViewRowInfo RowInfoOf(DataGridViewRow row)
         {
             GridViewRowInfo info = row.Tag as GridViewRowInfo;
@@ -66,6 +102,11 @@ namespace Telerik.WinControls.UI
             return info;
         }
 
+        internal GridViewDataColumn ColumnOf(DataGridViewColumn viewColumn)
+        {
+            return masterTemplate.Columns.ColumnOf(viewColumn);
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
@@ -73,17 +114,29 @@ namespace Telerik.WinControls.UI
             if (e.RowIndex < 0)
                 element = new GridHeaderCellElement();
             else
-                element = new GridDataCellElement();
+                element = new GridDataCellElement(this);
             element.BackColor = e.CellStyle.BackColor;
             element.Font = e.CellStyle.Font ?? Font;
-            element.IsSelected = e.RowIndex >= 0 && e.ColumnIndex >= 0 && base.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected;
+            element.ColumnIndex = e.ColumnIndex;
+            element.RowIndex = e.RowIndex;
+            element.Text = e.Value == null || e.Value is DBNull ? "" : Convert.ToString(e.Value);
+            DataGridViewCell cell = null;
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                cell = base.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                element.IsSelected = cell.Selected;
+                element.RowInfo = RowInfoOf(base.Rows[e.RowIndex]);
+                // The last element formatted for a cell is what GetCellElement returns.
+                cell.Tag = element;
+            }
 
-            CellFormattingEventArgs args = new CellFormattingEventArgs(element, e.ColumnIndex);
+            CellFormattingEventArgs args = new CellFormattingEventArgs(element, e.ColumnIndex, e.RowIndex);
             ViewCellFormatting?.Invoke(this, args);
             if (e.RowIndex >= 0)
                 CellFormatting?.Invoke(this, args);
 
-            e.CellStyle.BackColor = element.DrawFill ? element.BackColor : BackgroundColor;
+            Color fill = element.BackColor.IsEmpty ? e.CellStyle.BackColor : element.BackColor;
+            e.CellStyle.BackColor = element.DrawFill ? fill : BackgroundColor;
             if (!element.DrawFill && element.IsSelected)
             {
                 e.CellStyle.SelectionBackColor = BackgroundColor;
@@ -91,6 +144,138 @@ namespace Telerik.WinControls.UI
             }
             e.CellStyle.Font = element.Font;
             // Padding is not applied: Mono's DataGridView hides the text of a padded cell.
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            CurrentCellChanged?.Invoke(this, new CurrentCellChangedEventArgs(CurrentCell));
+        }
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            TextBox textBox = e.Control as TextBox;
+            DataGridViewCell cell = base.CurrentCell;
+            if (textBox == null || cell == null) return;
+            if (textBoxEditor == null || textBoxEditor.EditingControl != textBox)
+            {
+                if (textBoxEditor != null)
+                    textBoxEditor.EditingControl.TextChanged -= EditingTextChanged;
+                textBoxEditor = new RadTextBoxEditor(textBox);
+                textBox.TextChanged += EditingTextChanged;
+            }
+            CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(textBoxEditor, cell.RowIndex, cell.ColumnIndex));
+        }
+
+        private void EditingTextChanged(object sender, EventArgs e)
+        {
+            if (IsCurrentCellInEditMode && textBoxEditor != null && sender == textBoxEditor.EditingControl)
+                ValueChanged?.Invoke(textBoxEditor, EventArgs.Empty);
+        }
+
+        // A check box cell is toggled by the grid itself, at each click on it and at Space when it
+        // is current, and never goes into edit mode: Mono's DataGridView needs a first click to
+        // make the cell current and, in edit mode, keeps the next state ready and commits it when
+        // the cell is left, which undoes the last click.
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && base.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewCheckBoxCell)
+                e.Cancel = true;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.Cell && ToggleCheckBox(hit.RowIndex, hit.ColumnIndex))
+                    return;
+            }
+            base.OnMouseDown(e);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Space && base.CurrentCell != null && ToggleCheckBox(base.CurrentCell.RowIndex, base.CurrentCell.ColumnIndex))
+                return true;
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Space && base.CurrentCell != null && ToggleCheckBox(base.CurrentCell.RowIndex, base.CurrentCell.ColumnIndex))
+            {
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>Toggles the cell when it is an editable check box cell; false when it is not.</summary>
+        private bool ToggleCheckBox(int rowIndex, int columnIndex)
+        {
+            if (rowIndex < 0 || columnIndex < 0 || rowIndex >= base.Rows.Count) return false;
+            DataGridViewCheckBoxCell cell = base.Rows[rowIndex].Cells[columnIndex] as DataGridViewCheckBoxCell;
+            if (cell == null || cell.ReadOnly) return false;
+            if (!Focused)
+                Focus();
+            if (base.CurrentCell != cell)
+            {
+                base.CurrentCell = cell;
+                // The move can be refused, for example by a cell that does not validate.
+                if (base.CurrentCell != cell) return true;
+            }
+            object current = cell.Value;
+            bool value = !(current is CheckState ? (CheckState)current != CheckState.Unchecked : current is bool && (bool)current);
+            if (checkBoxEditor == null)
+                checkBoxEditor = new RadCheckBoxEditor(value);
+            checkBoxEditor.Value = value;
+            CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(checkBoxEditor, rowIndex, columnIndex));
+            cell.Value = value;
+            ValueChanged?.Invoke(checkBoxEditor, EventArgs.Empty);
+            return true;
+        }
+
+        protected override void OnCellMouseEnter(DataGridViewCellEventArgs e)
+        {
+            base.OnCellMouseEnter(e);
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.RowIndex >= base.Rows.Count) return;
+            HoverToolTip.Hide(this);
+            GridDataCellElement element = DataCellElementOf(e.RowIndex, e.ColumnIndex);
+            HoverToolTip.Show(this, element, ToolTipTextNeeded, element);
+        }
+
+        protected override void OnCellMouseLeave(DataGridViewCellEventArgs e)
+        {
+            base.OnCellMouseLeave(e);
+            HoverToolTip.Hide(this);
+        }
+
+        protected override void OnCellToolTipTextNeeded(DataGridViewCellToolTipTextNeededEventArgs e)
+        {
+            base.OnCellToolTipTextNeeded(e);
+            if (ToolTipTextNeeded == null || e.RowIndex < 0 || e.ColumnIndex < 0 || e.RowIndex >= base.Rows.Count) return;
+            GridDataCellElement element = DataCellElementOf(e.RowIndex, e.ColumnIndex);
+            ToolTipTextNeededEventArgs args = new ToolTipTextNeededEventArgs(element);
+            ToolTipTextNeeded(element, args);
+            e.ToolTipText = args.ToolTipText;
+        }
+
+        /// <summary>The element last formatted for a data cell, or a new one when it was never shown.</summary>
+        private GridDataCellElement DataCellElementOf(int rowIndex, int columnIndex)
+        {
+            DataGridViewCell cell = base.Rows[rowIndex].Cells[columnIndex];
+            GridDataCellElement element = cell.Tag as GridDataCellElement;
+            if (element == null)
+            {
+                element = new GridDataCellElement(this);
+                element.ColumnIndex = columnIndex;
+                element.RowIndex = rowIndex;
+                element.RowInfo = RowInfoOf(base.Rows[rowIndex]);
+            }
+            return element;
         }
     }
 
@@ -130,6 +315,13 @@ namespace Telerik.WinControls.UI
         {
             get { return owner.AllowUserToResizeRows; }
             set { owner.AllowUserToResizeRows = value; }
+        }
+
+        /// <summary>Whether binding adds a column for each data field that no column shows.</summary>
+        public bool AutoGenerateColumns
+        {
+            get { return owner.AutoGenerateColumns; }
+            set { owner.AutoGenerateColumns = value; }
         }
 
         public GridViewAutoSizeColumnsMode AutoSizeColumnsMode
@@ -218,7 +410,46 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class GridViewColumnCollection
+    /// <summary>The element that shows the grid's table: header height, row height and cell elements.</summary>
+    public class GridTableElement : VisualElement
+    {
+        private readonly RadGridView owner;
+
+        internal GridTableElement(RadGridView owner)
+        {
+            this.owner = owner;
+        }
+
+        public int TableHeaderHeight
+        {
+            get { return owner.ColumnHeadersHeight; }
+            set { owner.ColumnHeadersHeight = Math.Max(4, value); }
+        }
+
+        /// <summary>The height of every row, those there are and those to come.</summary>
+        public int RowHeight
+        {
+            get { return owner.RowTemplate.Height; }
+            set
+            {
+                owner.RowTemplate.Height = value;
+                foreach (DataGridViewRow row in ((DataGridView)owner).Rows)
+                    row.Height = value;
+            }
+        }
+
+        /// <summary>The element last formatted for the cell, or null when the cell has not been shown.</summary>
+        public GridCellElement GetCellElement(GridViewRowInfo row, GridViewDataColumn column)
+        {
+            if (row == null || column == null) return null;
+            DataGridViewRow viewRow = row.ViewRow;
+            DataGridViewColumn viewColumn = column.ViewColumn;
+            if (viewRow.DataGridView != owner || viewColumn.DataGridView != owner || viewRow.Index < 0) return null;
+            return viewRow.Cells[viewColumn.Index].Tag as GridCellElement;
+        }
+    }
+
+    public class GridViewColumnCollection : IEnumerable<GridViewDataColumn>
     {
         private readonly RadGridView owner;
         private readonly List<GridViewDataColumn> columns = new List<GridViewDataColumn>();
@@ -240,11 +471,40 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        public int Count { get { return columns.Count; } }
+
+        public GridViewDataColumn this[int index] { get { return columns[index]; } }
+
+        /// <summary>The column with the name, or null.</summary>
+        public GridViewDataColumn this[string name]
+        {
+            get
+            {
+                foreach (GridViewDataColumn column in columns)
+                {
+                    if (string.Equals(column.Name, name, StringComparison.OrdinalIgnoreCase))
+                        return column;
+                }
+                return null;
+            }
+        }
+
+        internal GridViewDataColumn ColumnOf(DataGridViewColumn viewColumn)
+        {
+            foreach (GridViewDataColumn column in columns)
+            {
+                if (column.ViewColumn == viewColumn)
+                    return column;
+            }
+            return null;
+        }
+
         private void Add(GridViewDataColumn column)
         {
-            column.ViewColumn.SortMode = sortMode;
+            if (column.ViewColumn.SortMode != DataGridViewColumnSortMode.NotSortable || sortMode == DataGridViewColumnSortMode.NotSortable)
+                column.ViewColumn.SortMode = sortMode;
             columns.Add(column);
-            owner.Columns.Add(column.ViewColumn);
+            ((DataGridView)owner).Columns.Add(column.ViewColumn);
         }
 
         public void AddRange(params GridViewDataColumn[] range)
@@ -252,6 +512,13 @@ namespace Telerik.WinControls.UI
             foreach (GridViewDataColumn column in range)
                 Add(column);
         }
+
+        public IEnumerator<GridViewDataColumn> GetEnumerator()
+        {
+            return columns.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     /// <summary>A column: its values live in the DataGridViewColumn it shows as.</summary>
@@ -275,6 +542,9 @@ namespace Telerik.WinControls.UI
             get { return ViewColumn.HeaderText; }
             set { ViewColumn.HeaderText = value; }
         }
+
+        /// <summary>The column's place in the grid, or -1 when it is in none.</summary>
+        public int Index { get { return ViewColumn.Index; } }
 
         public int Width
         {
@@ -302,12 +572,28 @@ namespace Telerik.WinControls.UI
         protected GridViewDataColumn(DataGridViewColumn viewColumn) : base(viewColumn)
         {
         }
+
+        /// <summary>The data field the column shows; empty for an unbound column.</summary>
+        public string FieldName
+        {
+            get { return ViewColumn.DataPropertyName; }
+            set { ViewColumn.DataPropertyName = value ?? ""; }
+        }
     }
 
     public class GridViewTextBoxColumn : GridViewDataColumn
     {
         public GridViewTextBoxColumn() : base(new DataGridViewTextBoxColumn())
         {
+        }
+    }
+
+    public class GridViewCheckBoxColumn : GridViewDataColumn
+    {
+        public GridViewCheckBoxColumn() : base(new DataGridViewCheckBoxColumn())
+        {
+            // A check box column that is not sorted, as a Telerik one is by default.
+            ViewColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
         }
     }
 
@@ -327,7 +613,7 @@ namespace Telerik.WinControls.UI
             get { return ViewRows.Count - (owner.AllowUserToAddRows ? 1 : 0); }
         }
 
-        private GridViewRowInfo this[int index] { get { return owner.RowInfoOf(ViewRows[index]); } }
+        public GridViewRowInfo this[int index] { get { return owner.RowInfoOf(ViewRows[index]); } }
 
         public GridViewRowInfo Add(params object[] values)
         {
@@ -356,6 +642,13 @@ namespace Telerik.WinControls.UI
         }
 
         public GridViewCellInfoCollection Cells { get { return cells; } }
+
+        /// <summary>Has the row drawn again, which formats its cells again.</summary>
+        public void InvalidateRow()
+        {
+            if (ViewRow.DataGridView != null && ViewRow.Index >= 0)
+                ViewRow.DataGridView.InvalidateRow(ViewRow.Index);
+        }
     }
 
     public class GridViewCellInfoCollection
@@ -386,28 +679,105 @@ namespace Telerik.WinControls.UI
             get { return cell.Value; }
             set { cell.Value = value; }
         }
+
+        public bool IsSelected
+        {
+            get { return cell.Selected; }
+            set { cell.Selected = value; }
+        }
+
+        public int RowIndex { get { return cell.RowIndex; } }
+
+        public GridViewRowInfo RowInfo
+        {
+            get
+            {
+                RadGridView grid = cell.DataGridView as RadGridView;
+                return grid == null || cell.OwningRow == null ? null : grid.RowInfoOf(cell.OwningRow);
+            }
+        }
+
+        /// <summary>The cell's column, or null for a column that the template does not hold.</summary>
+        public GridViewDataColumn ColumnInfo
+        {
+            get
+            {
+                RadGridView grid = cell.DataGridView as RadGridView;
+                return grid == null || cell.OwningColumn == null ? null : grid.ColumnOf(cell.OwningColumn);
+            }
+        }
+
+        /// <summary>Makes the cell current and opens its editor.</summary>
+        public void BeginEdit()
+        {
+            DataGridView grid = cell.DataGridView;
+            if (grid == null) return;
+            if (grid.CurrentCell != cell)
+                grid.CurrentCell = cell;
+            grid.BeginEdit(true);
+        }
     }
 
-    /// <summary>The look of a cell while it is formatted: what the handlers set is applied to the cell's style.</summary>
-    public class GridCellElement
+    /// <summary>
+    /// The look of a cell while it is formatted: what the handlers set is applied to the cell's
+    /// style. Borders and the gradient are kept, not drawn. Its colour is its own (see VisualElement).
+    /// </summary>
+    public class GridCellElement : LightVisualElement
     {
         public GridCellElement()
         {
             DrawFill = true;
             DrawBorder = true;
+            ColumnIndex = -1;
+            RowIndex = -1;
         }
 
-        public Color BackColor { get; set; }
-
         public Font Font { get; set; }
-
-        public Padding Padding { get; set; }
 
         public bool DrawFill { get; set; }
 
         public bool DrawBorder { get; set; }
 
         public bool IsSelected { get; internal set; }
+
+        /// <summary>The cell's text as it is shown.</summary>
+        public string Text { get; internal set; }
+
+        public int ColumnIndex { get; internal set; }
+
+        public int RowIndex { get; internal set; }
+
+        public GridViewRowInfo RowInfo { get; internal set; }
+
+        public BorderBoxStyle BorderBoxStyle { get; set; }
+
+        public GradientStyles GradientStyle { get; set; }
+
+        public Color BorderTopColor { get; set; }
+
+        public Color BorderTopShadowColor { get; set; }
+
+        public Color BorderBottomColor { get; set; }
+
+        public Color BorderBottomShadowColor { get; set; }
+
+        public Color BorderLeftColor { get; set; }
+
+        public Color BorderLeftShadowColor { get; set; }
+
+        public Color BorderRightColor { get; set; }
+
+        public Color BorderRightShadowColor { get; set; }
+
+        public override void ResetValue(RadProperty property, ValueResetFlags flags)
+        {
+            if (property == BorderBoxStyleProperty) BorderBoxStyle = default(BorderBoxStyle);
+            else if (property == BorderTopColorProperty) BorderTopColor = Color.Empty;
+            else if (property == BorderBottomColorProperty) BorderBottomColor = Color.Empty;
+            else if (property == BorderLeftColorProperty) BorderLeftColor = Color.Empty;
+            else if (property == BorderRightColorProperty) BorderRightColor = Color.Empty;
+            else base.ResetValue(property, flags);
+        }
     }
 
     public class GridHeaderCellElement : GridCellElement
@@ -416,19 +786,148 @@ namespace Telerik.WinControls.UI
 
     public class GridDataCellElement : GridCellElement
     {
+        private readonly RadGridView owner;
+
+        public GridDataCellElement()
+        {
+        }
+
+        internal GridDataCellElement(RadGridView owner)
+        {
+            this.owner = owner;
+        }
+
+        /// <summary>The cell's value; setting it writes the cell.</summary>
+        public object Value
+        {
+            get
+            {
+                DataGridViewCell cell = Cell;
+                return cell == null ? null : cell.Value;
+            }
+            set
+            {
+                DataGridViewCell cell = Cell;
+                if (cell != null)
+                    cell.Value = value;
+            }
+        }
+
+        private DataGridViewCell Cell
+        {
+            get
+            {
+                DataGridView grid = owner;
+                if (grid == null || RowIndex < 0 || ColumnIndex < 0 || RowIndex >= grid.Rows.Count || ColumnIndex >= grid.Columns.Count)
+                    return null;
+                return grid.Rows[RowIndex].Cells[ColumnIndex];
+            }
+        }
+    }
+
+    /// <summary>What a grid's cell editor is: its value.</summary>
+    public interface IInputEditor
+    {
+        object Value { get; set; }
+    }
+
+    /// <summary>The element of a grid's text editor: the editing text and the text box item over the editing control.</summary>
+    public class RadTextBoxEditorElement : RadTextBoxElement
+    {
+        internal RadTextBoxEditorElement(TextBox editingControl) : base(editingControl)
+        {
+        }
+
+        public string Text
+        {
+            get { return Owner.Text; }
+            set { Owner.Text = value; }
+        }
+    }
+
+    /// <summary>The editor of a grid's text cell, over the DataGridView's editing text box.</summary>
+    public class RadTextBoxEditor : IInputEditor
+    {
+        private readonly TextBox editingControl;
+        private readonly RadTextBoxEditorElement editorElement;
+
+        internal RadTextBoxEditor(TextBox editingControl)
+        {
+            this.editingControl = editingControl;
+            editorElement = new RadTextBoxEditorElement(editingControl);
+        }
+
+        internal TextBox EditingControl { get { return editingControl; } }
+
+        public RadElement EditorElement { get { return editorElement; } }
+
+        public object Value
+        {
+            get { return editingControl.Text; }
+            set { editingControl.Text = value == null ? "" : Convert.ToString(value); }
+        }
+    }
+
+    /// <summary>The editor of a grid's check box cell; Value is the check state as a bool.</summary>
+    public class RadCheckBoxEditor : IInputEditor
+    {
+        internal RadCheckBoxEditor(bool value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; set; }
     }
 
     public delegate void CellFormattingEventHandler(object sender, CellFormattingEventArgs e);
 
     public class CellFormattingEventArgs : EventArgs
     {
-        public CellFormattingEventArgs(GridCellElement cellElement, int columnIndex)
+        public CellFormattingEventArgs(GridCellElement cellElement, int columnIndex) : this(cellElement, columnIndex, cellElement == null ? -1 : cellElement.RowIndex)
+        {
+        }
+
+        public CellFormattingEventArgs(GridCellElement cellElement, int columnIndex, int rowIndex)
         {
             CellElement = cellElement;
             ColumnIndex = columnIndex;
+            RowIndex = rowIndex;
         }
 
         public GridCellElement CellElement { get; private set; }
+
+        public int ColumnIndex { get; private set; }
+
+        public int RowIndex { get; private set; }
+    }
+
+    public delegate void CurrentCellChangedEventHandler(object sender, CurrentCellChangedEventArgs e);
+
+    public class CurrentCellChangedEventArgs : EventArgs
+    {
+        public CurrentCellChangedEventArgs(GridViewCellInfo newCell)
+        {
+            NewCell = newCell;
+        }
+
+        /// <summary>The cell that is current now, or null.</summary>
+        public GridViewCellInfo NewCell { get; private set; }
+    }
+
+    public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);
+
+    public class GridViewCellEventArgs : EventArgs
+    {
+        public GridViewCellEventArgs(IInputEditor activeEditor, int rowIndex, int columnIndex)
+        {
+            ActiveEditor = activeEditor;
+            RowIndex = rowIndex;
+            ColumnIndex = columnIndex;
+        }
+
+        public IInputEditor ActiveEditor { get; private set; }
+
+        public int RowIndex { get; private set; }
 
         public int ColumnIndex { get; private set; }
     }

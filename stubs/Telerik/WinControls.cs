@@ -1,5 +1,6 @@
-// Stand-in for Telerik UI for WinForms (Telerik.WinControls): the element tree, message box and
-// enumerations the program uses, written from the program's calls. Themes are no-ops.
+// Stand-in for Telerik UI for WinForms (Telerik.WinControls): the element tree and its colours, the
+// tool tips, the message box and the enumerations the program uses, written from the program's
+// calls. Themes are no-ops.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,6 +14,22 @@ namespace Telerik.WinControls
     public enum RadMessageIcon { None, Info, Question, Exclamation, Error }
 
     public enum RadAutoSizeMode { Auto, FitToAvailableSize, WrapAroundChildren }
+
+    public enum ValueResetFlags { Local }
+
+    /// <summary>
+    /// How an element stretches. The program only stores Stretch (2) in page Tags, where 0, 1 and
+    /// 2 mean ok, warning and error: 2 is the value it relies on as the initial "not yet checked"
+    /// state of a page.
+    /// </summary>
+    public enum HorizontalStretchFlags { Stretch = 2 }
+
+    public enum BorderBoxStyle { FourBorders }
+
+    public enum GradientStyles { Solid }
+
+    /// <summary>The style of a drop-down list: the values map onto ComboBoxStyle.DropDown and .DropDownList.</summary>
+    public enum RadDropDownStyle { DropDown, DropDownList }
 
     /// <summary>What every control and form of the stand-in has: a theme name (ignored) and a root element.</summary>
     public interface RadControl
@@ -32,6 +49,9 @@ namespace Telerik.WinControls
         }
 
         public RadElementCollection Children { get; private set; }
+
+        /// <summary>The element this one belongs to, where the stand-in knows it; otherwise null.</summary>
+        public RadElement Parent { get; internal set; }
 
         public Padding Padding { get; set; }
 
@@ -60,6 +80,129 @@ namespace Telerik.WinControls
 
     public class RadElementCollection : List<RadElement>
     {
+    }
+
+    /// <summary>Names a value of an element, such as its back colour, for ResetValue.</summary>
+    public class RadProperty
+    {
+        public RadProperty(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; private set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
+    /// <summary>
+    /// An element with a back colour. An element that belongs to a control shows its colour as
+    /// that control's BackColor, so a colour set here is painted and reads back exactly, and a
+    /// reset gives the control its default colour again. A free-standing element keeps its own
+    /// colour, which a reset clears to Color.Empty.
+    /// </summary>
+    public class VisualElement : RadElement
+    {
+        public static readonly RadProperty BackColorProperty = new RadProperty("BackColor");
+
+        private readonly Control owner;
+        private Color backColor;
+
+        public VisualElement()
+        {
+        }
+
+        /// <param name="owner">The control whose BackColor this element shows, or null.</param>
+        public VisualElement(Control owner)
+        {
+            this.owner = owner;
+        }
+
+        /// <summary>The control whose BackColor this element shows, or null.</summary>
+        protected Control Owner { get { return owner; } }
+
+        public Color BackColor
+        {
+            get { return owner != null ? owner.BackColor : backColor; }
+            set
+            {
+                if (owner != null)
+                    owner.BackColor = value;
+                else
+                    backColor = value;
+            }
+        }
+
+        public void ResetValue(RadProperty property)
+        {
+            ResetValue(property, ValueResetFlags.Local);
+        }
+
+        public virtual void ResetValue(RadProperty property, ValueResetFlags flags)
+        {
+            if (property != BackColorProperty) return;
+            if (owner != null)
+                owner.ResetBackColor();
+            else
+                backColor = Color.Empty;
+        }
+    }
+
+    public delegate void ToolTipTextNeededEventHandler(object sender, ToolTipTextNeededEventArgs e);
+
+    public class ToolTipTextNeededEventArgs : EventArgs
+    {
+        public ToolTipTextNeededEventArgs()
+        {
+            ToolTipText = "";
+        }
+
+        internal ToolTipTextNeededEventArgs(UI.GridCellElement cellElement) : this()
+        {
+            CellElement = cellElement;
+        }
+
+        /// <summary>The text to show; an empty text shows no tip.</summary>
+        public string ToolTipText { get; set; }
+
+        /// <summary>For a grid, the cell element the tip is asked for; null for other controls.</summary>
+        public UI.GridCellElement CellElement { get; private set; }
+    }
+
+    /// <summary>
+    /// Shows the tips of the controls that raise ToolTipTextNeeded: when the mouse rests on a
+    /// control its handlers are asked for the text, and a non-empty text is shown with one
+    /// ToolTip shared by all of them.
+    /// </summary>
+    internal static class HoverToolTip
+    {
+        private static ToolTip toolTip;
+
+        internal static void Show(Control control, object sender, ToolTipTextNeededEventHandler handler)
+        {
+            Show(control, sender, handler, null);
+        }
+
+        internal static void Show(Control control, object sender, ToolTipTextNeededEventHandler handler, UI.GridCellElement cellElement)
+        {
+            if (handler == null) return;
+            ToolTipTextNeededEventArgs args = new ToolTipTextNeededEventArgs(cellElement);
+            handler(sender, args);
+            if (string.IsNullOrEmpty(args.ToolTipText)) return;
+            if (toolTip == null)
+                toolTip = new ToolTip();
+            Point at = control.PointToClient(Cursor.Position);
+            toolTip.Show(args.ToolTipText, control, at.X, at.Y + 20, 5000);
+        }
+
+        internal static void Hide(Control control)
+        {
+            if (toolTip != null)
+                toolTip.Hide(control);
+        }
     }
 
     /// <summary>The root of a control's element tree.</summary>
@@ -167,6 +310,45 @@ namespace Telerik.WinControls
             }
             ClientSize = new Size(width, top + 38);
         }
+    }
+}
+
+namespace Telerik.WinControls.UI
+{
+    /// <summary>A visual element with borders and a fill; see VisualElement for how its colour is kept.</summary>
+    public class LightVisualElement : VisualElement
+    {
+        public static readonly RadProperty BorderBoxStyleProperty = new RadProperty("BorderBoxStyle");
+        public static readonly RadProperty BorderTopColorProperty = new RadProperty("BorderTopColor");
+        public static readonly RadProperty BorderBottomColorProperty = new RadProperty("BorderBottomColor");
+        public static readonly RadProperty BorderLeftColorProperty = new RadProperty("BorderLeftColor");
+        public static readonly RadProperty BorderRightColorProperty = new RadProperty("BorderRightColor");
+
+        public LightVisualElement()
+        {
+        }
+
+        public LightVisualElement(Control owner) : base(owner)
+        {
+        }
+    }
+}
+
+namespace Telerik.WinControls.Primitives
+{
+    /// <summary>The fill of an element; see VisualElement for how its colour is kept.</summary>
+    public class FillPrimitive : VisualElement
+    {
+        public FillPrimitive()
+        {
+        }
+
+        public FillPrimitive(Control owner) : base(owner)
+        {
+        }
+
+        /// <summary>The shape the fill is clipped to; kept, not drawn.</summary>
+        public object BackgroundShape { get; set; }
     }
 }
 

@@ -83,6 +83,13 @@ namespace ZenroNor.Tests
                 Messages.Add(box.MessageText);
                 box.DialogResult = answer(box.MessageText);
             }
+            // The message boxes of System.Windows.Forms (Mono's MessageBoxForm).
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+            {
+                string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                Messages.Add(text);
+                box.DialogResult = answer(text);
+            }
         }
 
         public void Dispose()

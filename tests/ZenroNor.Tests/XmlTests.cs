@@ -28,15 +28,15 @@ namespace ZenroNor.Tests
             }
         }
 
-        /// <summary>Stores a quote with one named insured, aircraft and pilot flying it, and returns its GUID.</summary>
-        private static Guid StoreQuote(string lastName)
+        /// <summary>Stores a complete quote with one named insured, aircraft and pilot flying it, and returns its GUID.</summary>
+        internal static Guid StoreQuote(string lastName)
         {
             var dataSet = new PeltaRoServerDataSet();
-            var aircraft = dataSet.Aircraft.AddAircraftRow(Guid.NewGuid(), "N54321", "2010", "", "", 0, 1, 3, 0, 0, 0, "Cessna;", "", "", "", "", "", 0, 0, 0, 0, DateTime.Today,
+            var aircraft = dataSet.Aircraft.AddAircraftRow(Guid.NewGuid(), "N54321", "2010", "", "KFDK", 0, 1, 3, 0, 0, 0, "Cessna", "Frederick Municipal", "Frederick", "MD", "", "", 0, 0, 0, 1, DateTime.Today,
                 0, false, "", false, false, false, false, false, "", "", "", "", "", "", "", "", "", "", 0);
             var named = dataSet.Named_Insureds.AddNamed_InsuredsRow(Guid.NewGuid(), 1, false, "Agent", "Bert", "", "", "Frederick", "MD", "21701", "", "", "", "", "", "");
             var pilot = dataSet.Pilots.AddPilotsRow(Guid.NewGuid(), 1, lastName, "Anna", "", new DateTime(1970, 1, 1), 56, 3, false, false, false, false, false, false, false, "", 0,
-                false, false, false, 0, 1200, 80, 0, 0, 0, 0, 0, aircraft.GUID, true, 300, 40, Guid.Empty, true, 0, 0, Guid.Empty, true, 0, 0, Guid.Empty, true, 0, 0, 0, false, "", false,
+                false, false, false, 0, 1200, 80, 0, 0, 0, 0, 0, aircraft.GUID, true, 300, 40, Guid.Empty, true, 0, 0, Guid.Empty, true, 0, 0, Guid.Empty, true, 0, 0, 15, false, "", false,
                 false, false, "", false, false, false, false, "", false, "", false, false, false, "", false, false, false, "", false, false, false, false);
             var quote = DataLayerTests.AddQuote(dataSet, "Exporter", new DateTime(2027, 4, 1), aircraft.GUID, named.GUID, pilot.GUID);
             quote.PrimaryLastName = lastName;
@@ -48,7 +48,7 @@ namespace ZenroNor.Tests
             return quote.GUID;
         }
 
-        private static PeltaRoServerDataSet Load(Guid guid)
+        internal static PeltaRoServerDataSet Load(Guid guid)
         {
             var read = new PeltaRoServerDataSet();
             DataLayerTests.Connected(new QuotesTableAdapter()).FillByGuid(read.Quotes, guid);
@@ -59,7 +59,7 @@ namespace ZenroNor.Tests
             return read;
         }
 
-        private static void Delete(Guid guid)
+        internal static void Delete(Guid guid)
         {
             var read = Load(guid);
             var quote = read.Quotes[0];
