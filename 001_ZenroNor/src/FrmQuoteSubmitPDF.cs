@@ -4,7 +4,6 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
-using ZenroNor.EvteTecQuotingService;
 
 namespace ZenroNor
 {

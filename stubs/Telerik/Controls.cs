@@ -75,6 +75,15 @@ namespace Telerik.WinControls.UI
             set { TextAlign = value; }
         }
 
+        public ContentAlignment ImageAlignment
+        {
+            get { return ImageAlign; }
+            set { ImageAlign = value; }
+        }
+
+        /// <summary>Button text wraps by itself; kept for the designer.</summary>
+        public bool TextWrap { get; set; }
+
         public void BeginInit() { }
 
         public void EndInit() { }
@@ -430,6 +439,26 @@ namespace Telerik.WinControls.UI
         {
             base.OnSelectedIndexChanged(e);
             SelectedItemChanged?.Invoke(this, e);
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    /// <summary>A list of RadListDataItem entries, shown by their Text.</summary>
+    public class RadListControl : ListBox, ISupportInitialize, RadControl
+    {
+        private readonly RootRadElement rootElement = new RootRadElement();
+
+        public string ThemeName { get; set; }
+
+        public RootRadElement RootElement { get { return rootElement; } }
+
+        public new RadListDataItem SelectedItem
+        {
+            get { return base.SelectedItem as RadListDataItem; }
+            set { base.SelectedItem = value; }
         }
 
         public void BeginInit() { }

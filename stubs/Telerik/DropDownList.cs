@@ -59,6 +59,8 @@ namespace Telerik.WinControls.UI
 
         public object Value { get; set; }
 
+        public object Tag { get; set; }
+
         public override string ToString()
         {
             return Text;

@@ -83,6 +83,13 @@ namespace Telerik.WinControls.UI
             rootElement.Children.Add(textBoxElement);
         }
 
+        /// <summary>A multiline box scrolls vertically when this is set.</summary>
+        public bool AutoScroll
+        {
+            get { return ScrollBars != ScrollBars.None; }
+            set { ScrollBars = value ? ScrollBars.Vertical : ScrollBars.None; }
+        }
+
         public string ThemeName { get; set; }
 
         public RootRadElement RootElement { get { return rootElement; } }

@@ -98,6 +98,32 @@ namespace ZenroNor.Tests
         }
     }
 
+    /// <summary>Answers a file dialog as a user would: types the path into its file name box and clicks its button.</summary>
+    internal sealed class FileDialogAnswerer : IDisposable
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        private readonly Timer timer = new Timer();
+
+        public FileDialogAnswerer(FileDialog dialog, string path)
+        {
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                Form form = (Form)typeof(FileDialog).GetField("form", Private).GetValue(dialog);
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
     internal static class Ui
     {
         public static T Field<T>(object owner, string name)

@@ -32,7 +32,7 @@ namespace ZenroNor.Tests
         internal static Guid StoreQuote(string lastName)
         {
             var dataSet = new PeltaRoServerDataSet();
-            var aircraft = dataSet.Aircraft.AddAircraftRow(Guid.NewGuid(), "N54321", "2010", "", "KFDK", 0, 1, 3, 0, 0, 0, "Cessna", "Frederick Municipal", "Frederick", "MD", "", "", 0, 0, 0, 1, DateTime.Today,
+            var aircraft = dataSet.Aircraft.AddAircraftRow(Guid.NewGuid(), "N54321", "2010", "2010 Cessna 182T Skylane", "KFDK", 0, 1, 3, 0, 0, 0, "Cessna", "Frederick Municipal", "Frederick", "MD", "", "", 0, 0, 0, 1, DateTime.Today,
                 0, false, "", false, false, false, false, false, "", "", "", "", "", "", "", "", "", "", 0);
             var named = dataSet.Named_Insureds.AddNamed_InsuredsRow(Guid.NewGuid(), 1, false, "Agent", "Bert", "", "", "Frederick", "MD", "21701", "", "", "", "", "", "");
             var pilot = dataSet.Pilots.AddPilotsRow(Guid.NewGuid(), 1, lastName, "Anna", "", new DateTime(1970, 1, 1), 56, 3, false, false, false, false, false, false, false, "", 0,
