@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for WinForms (Telerik.WinControls.UI): each control derives from the
 // nearest System.Windows.Forms control and adds the Telerik members the program uses.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -64,6 +65,16 @@ namespace Telerik.WinControls.UI
     public class RadButton : Button, ISupportInitialize, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
+
+        /// <summary>The element tree: the button element, holding its fill, its text and image, and its border.</summary>
+        public RadButton()
+        {
+            RadElement buttonElement = new RadElement();
+            buttonElement.Children.Add(new Primitives.FillPrimitive());
+            buttonElement.Children.Add(new RadElement());
+            buttonElement.Children.Add(new Primitives.BorderPrimitive());
+            rootElement.Children.Add(buttonElement);
+        }
 
         public string ThemeName { get; set; }
 
@@ -283,6 +294,11 @@ namespace Telerik.WinControls.UI
             Style = ProgressBarStyle.Marquee;
         }
 
+        public void StopWaiting()
+        {
+            Style = ProgressBarStyle.Blocks;
+        }
+
         public void BeginInit() { }
 
         public void EndInit() { }
@@ -450,10 +466,18 @@ namespace Telerik.WinControls.UI
     public class RadListControl : ListBox, ISupportInitialize, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
+        private readonly RadListDataItemCollection items;
+
+        public RadListControl()
+        {
+            items = new RadListDataItemCollection(base.Items);
+        }
 
         public string ThemeName { get; set; }
 
         public RootRadElement RootElement { get { return rootElement; } }
+
+        public new RadListDataItemCollection Items { get { return items; } }
 
         public new RadListDataItem SelectedItem
         {
@@ -461,8 +485,52 @@ namespace Telerik.WinControls.UI
             set { base.SelectedItem = value; }
         }
 
+        /// <summary>The Value of the selected item.</summary>
+        public new object SelectedValue
+        {
+            get { return SelectedItem == null ? null : SelectedItem.Value; }
+        }
+
         public void BeginInit() { }
 
         public void EndInit() { }
+    }
+
+    /// <summary>The items of a RadListControl.</summary>
+    public class RadListDataItemCollection : IEnumerable<RadListDataItem>
+    {
+        private readonly ListBox.ObjectCollection items;
+
+        internal RadListDataItemCollection(ListBox.ObjectCollection items)
+        {
+            this.items = items;
+        }
+
+        public RadListDataItem this[int index] { get { return (RadListDataItem)items[index]; } }
+
+        public int Count { get { return items.Count; } }
+
+        public void Add(RadListDataItem item)
+        {
+            items.Add(item);
+        }
+
+        public void Remove(RadListDataItem item)
+        {
+            items.Remove(item);
+        }
+
+        public void Clear()
+        {
+            items.Clear();
+        }
+
+        public IEnumerator<RadListDataItem> GetEnumerator()
+        {
+            foreach (object item in items)
+                yield return (RadListDataItem)item;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 }

@@ -350,6 +350,12 @@ namespace Telerik.WinControls.Primitives
         /// <summary>The shape the fill is clipped to; kept, not drawn.</summary>
         public object BackgroundShape { get; set; }
     }
+
+    /// <summary>The border of an element; its colour is kept, not drawn.</summary>
+    public class BorderPrimitive : VisualElement
+    {
+        public Color ForeColor { get; set; }
+    }
 }
 
 namespace Telerik.WinControls.Enumerations

@@ -765,7 +765,7 @@ namespace ZenroNor.QuotingEngine.London
 
                 Common.DeleteFilesByAge(appDataFolder, string.Format("London-Submission-*.txt"), DateTime.Now.AddMonths(-1));
 
-                int nextIndex = Common.GetNextFileIndex(appDataFolder, string.Format("London-Submission-{0}-*.xml", parent.quoteNumber));
+                int nextIndex = Common.GetNextFileIndex(appDataFolder, string.Format("London-Submission-{0}-*.txt", parent.quoteNumber));
                 string fileName = string.Format(@"{0}\London-Submission-{1}-{2}.txt", appDataFolder, parent.quoteNumber, nextIndex);
 
                 FileStream fs = File.OpenWrite(fileName);

@@ -1,0 +1,16 @@
+namespace ZenroNor.QuotingEngine.Global {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum PeltaRoQuoteCoveragesCoverageType {
+        
+        /// <remarks/>
+        Liability,
+        
+        /// <remarks/>
+        Medical,
+    }
+}

@@ -1,0 +1,28 @@
+namespace ZenroNor.QuotingEngine.Global {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum PeltaRoQuotePilotCertificate {
+        
+        /// <remarks/>
+        STUDENT,
+        
+        /// <remarks/>
+        RECREATIONAL,
+        
+        /// <remarks/>
+        SPORT,
+        
+        /// <remarks/>
+        PRIVATE,
+        
+        /// <remarks/>
+        COMMERCIAL,
+        
+        /// <remarks/>
+        ATP,
+    }
+}

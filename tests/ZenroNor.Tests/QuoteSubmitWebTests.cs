@@ -1,0 +1,229 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Telerik.WinControls.UI;
+using ZenroNor.PeltaRoServerDataSetTableAdapters;
+using Xunit;
+
+namespace ZenroNor.Tests
+{
+    // These run against the SQL Server stand-in, which .ci/run starts.
+    public class QuoteSubmitWebTests
+    {
+        private static readonly string[] MarketNames = { "CALDELOR", "EvteTec", "LANSAVIK", "London", "Phoenix", "QUAMETO", "Starr" };
+
+        public static System.Collections.Generic.IEnumerable<object[]> Markets { get { return MarketNames.Select(m => new object[] { m }); } }
+
+        /// <summary>A quote whose aircraft carries the model for every market, each market having quoted it once before.</summary>
+        private static Guid StoreQuote(string lastName, string model)
+        {
+            Guid guid = XmlTests.StoreQuote(lastName);
+            var dataSet = XmlTests.Load(guid);
+            var aircraft = dataSet.Aircraft[0];
+            foreach (string market in new[] { "Aggressive", "LANVORA", "EvteTec", "Global", "London", "Phoenix", "CALDELOR", "Starr", "LANSAVIK", "QUAMETO" })
+                aircraft[market + "Model"] = model;
+            var quote = dataSet.Quotes[0];
+            foreach (string market in MarketNames)
+            {
+                quote[market + "QuoteNumbers"] = "OLD-1";
+                quote[market + "QuoteURLs"] = "https://quotes.example/old-1";
+            }
+            DataLayerTests.Connected(new AircraftTableAdapter()).Update(dataSet.Aircraft);
+            DataLayerTests.Connected(new QuotesTableAdapter()).Update(dataSet.Quotes);
+            return guid;
+        }
+
+        private static RegistryScope SqlServerDatabase()
+        {
+            var scope = new RegistryScope("Database", "Credentials");
+            using (var rk = RegistryScope.Open("Database"))
+            {
+                rk.SetValue("Type", 0);
+                rk.SetValue("Mode", 0);
+            }
+            return scope;
+        }
+
+        private static object SubmissionOf(FrmQuoteSubmitWeb form, string market)
+        {
+            return typeof(FrmQuoteSubmitWeb).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Single(f => f.Name.Equals(market + "Submission", StringComparison.OrdinalIgnoreCase)).GetValue(form);
+        }
+
+        private static object Call(object target, string method, params object[] arguments)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, arguments);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        private static int Prepare(object submission)
+        {
+            return (int)Call(submission, submission.GetType().GetMethod("PrepareXML") != null ? "PrepareXML" : "PrepareForm");
+        }
+
+        private static string MarketFolder(string market)
+        {
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TelreBex", "PeltaRo", market);
+        }
+
+        [Fact]
+        public void SubmitWindowHasAPageAndASubmissionForEachMarketListingItsPreviousQuotes()
+        {
+            Guid guid = StoreQuote("Webpages", "182T Skylane");
+            try
+            {
+                using (SqlServerDatabase())
+                using (var form = new FrmQuoteSubmitWeb(guid))
+                {
+                    form.Show();
+                    Assert.Equal(XmlTests.Load(guid).Quotes[0].QuoteNumber, form.quoteNumber);
+                    Assert.Equal(MarketNames, Ui.Field<RadPageView>(form, "radPageViewMarkets").Controls.Cast<RadPageViewPage>().Select(p => p.Text));
+                    foreach (string market in MarketNames)
+                    {
+                        Assert.NotNull(SubmissionOf(form, market));
+                        var previous = Ui.Field<RadListControl>(form, "radListControl" + market + "PreviousQuotes");
+                        Assert.Equal("OLD-1", Assert.Single(previous.Items).Text);
+                        Assert.Equal("https://quotes.example/old-1", previous.SelectedValue);
+                    }
+                }
+            }
+            finally
+            {
+                XmlTests.Delete(guid);
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(Markets))]
+        public void PreparingWritesTheMarketsSubmissionFromTheQuote(string market)
+        {
+            Guid guid = StoreQuote("Preparer", "182T Skylane");
+            try
+            {
+                using (SqlServerDatabase())
+                using (var form = new FrmQuoteSubmitWeb(guid))
+                {
+                    int index = Prepare(SubmissionOf(form, market));
+                    Assert.True(index > 0);
+                    string file = Directory.GetFiles(MarketFolder(market), string.Format("{0}-Submission-{1}-{2}.*", market, form.quoteNumber, index)).Single();
+                    string submission = File.ReadAllText(file);
+                    Assert.Contains("Preparer", submission);
+                    Assert.Contains("N54321", submission);
+                    Assert.Contains("Anna", submission);
+                    File.Delete(file);
+                }
+            }
+            finally
+            {
+                XmlTests.Delete(guid);
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(Markets))]
+        public void AnAircraftTheMarketDoesNotListIsNotPrepared(string market)
+        {
+            Guid guid = StoreQuote("Unlisted", "Concorde");
+            try
+            {
+                using (SqlServerDatabase())
+                using (var form = new FrmQuoteSubmitWeb(guid))
+                    Assert.Equal(-1, Prepare(SubmissionOf(form, market)));
+            }
+            finally
+            {
+                XmlTests.Delete(guid);
+            }
+        }
+
+        /// <summary>The market's answer as ParseResult takes it: a file in the market's format, or EvteTec's reply object.</summary>
+        private static object Answer(string market, bool accepted)
+        {
+            string number = accepted ? "NEW-2" : "";
+            string url = accepted ? "https://quotes.example/new-2" : "";
+            string error = accepted ? "" : "The hull value is above the market's limit.";
+            string xml;
+            switch (market)
+            {
+                case "EvteTec":
+                    return new EvteTecQuotingService.getQuoteResponse { qtNo = number, link = url, appNo = accepted ? "7" : "-1", msg = error };
+                case "CALDELOR":
+                    xml = accepted ? string.Format("<quoteResponse><quoteNumber>{0}</quoteNumber><quoteUrl>{1}</quoteUrl></quoteResponse>", number, url)
+                        : string.Format("<quoteResponse><error><message>{0}</message></error></quoteResponse>", error);
+                    break;
+                case "LANSAVIK":
+                    xml = string.Format("<PeltaRoResponse><QuoteUrl>{0}</QuoteUrl><QuoteNumber>{1}</QuoteNumber><ValidationErrors>{2}</ValidationErrors><Warnings /></PeltaRoResponse>",
+                        url, number, accepted ? "" : "<Message>" + error + "</Message>");
+                    break;
+                case "Phoenix":
+                    xml = accepted ? string.Format("<QuoteResponse><QuoteNumber>{0}</QuoteNumber><QuotePdfLink>{1}</QuotePdfLink></QuoteResponse>", number, url)
+                        : string.Format("<QuoteResponse><ErrorMessage>{0}</ErrorMessage></QuoteResponse>", error);
+                    break;
+                default:
+                    xml = accepted ? string.Format("<Result><ControlNumber>{0}</ControlNumber><QuoteUrl>{1}</QuoteUrl></Result>", number, url)
+                        : string.Format("<Result><ValidationErrors><Message>{0}</Message></ValidationErrors></Result>", error);
+                    break;
+            }
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, xml);
+            return file;
+        }
+
+        [Theory]
+        [MemberData(nameof(Markets))]
+        public void AnAcceptedAnswerPutsTheNewQuoteFirstAndSavesTheQuote(string market)
+        {
+            Guid guid = StoreQuote("Accepted", "182T Skylane");
+            try
+            {
+                using (SqlServerDatabase())
+                using (var form = new FrmQuoteSubmitWeb(guid))
+                {
+                    Call(SubmissionOf(form, market), "ParseResult", Answer(market, true));
+                    Assert.Equal("Completed", Ui.Field<RadLabel>(form, "radLabel" + market + "Status").Text);
+                }
+
+                var quote = XmlTests.Load(guid).Quotes[0];
+                Assert.Equal("NEW-2,OLD-1", quote[market + "QuoteNumbers"]);
+                Assert.Equal("https://quotes.example/new-2,https://quotes.example/old-1", quote[market + "QuoteURLs"]);
+                Assert.Equal(DateTime.Today, ((DateTime)quote[market + "QuoteDate"]).Date);
+            }
+            finally
+            {
+                XmlTests.Delete(guid);
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(Markets))]
+        public void AnAnswerWithAValidationErrorShowsItAndAddsNoQuote(string market)
+        {
+            Guid guid = StoreQuote("Refused", "182T Skylane");
+            try
+            {
+                using (SqlServerDatabase())
+                using (var form = new FrmQuoteSubmitWeb(guid))
+                {
+                    Call(SubmissionOf(form, market), "ParseResult", Answer(market, false));
+                    Assert.Equal("Failed", Ui.Field<RadLabel>(form, "radLabel" + market + "Status").Text);
+                    Assert.Contains("above the market's limit", Ui.Field<RadTextBox>(form, "radTextBox" + market + "Comments").Text);
+                }
+
+                var quote = XmlTests.Load(guid).Quotes[0];
+                Assert.Equal("OLD-1", quote[market + "QuoteNumbers"]);
+                Assert.Equal("https://quotes.example/old-1", quote[market + "QuoteURLs"]);
+            }
+            finally
+            {
+                XmlTests.Delete(guid);
+            }
+        }
+    }
+}
