@@ -40,7 +40,10 @@ namespace ZenroNor
             _frmThread.IsBackground = true;
             // The parent's bounds go over as a Rectangle value, so the new thread never reads the
             // parent control.
+            _frmDialog = null;
             _frmThread.Start(new Rectangle(parent.Location, parent.Size));
+            // CloseDialog reaches the new dialog only once its window exists on its thread.
+            while (_frmDialog == null || !_frmDialog.IsHandleCreated) Thread.Sleep(10);
         }
 
         private static void LaunchDialog(object parentArea)

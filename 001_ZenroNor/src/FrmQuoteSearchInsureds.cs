@@ -452,7 +452,7 @@ namespace ZenroNor
                     // Submission is blocked only when the license server answered and refused. If
                     // the server was not contacted, submission still goes ahead.
                     Licensing licensing = new Licensing();
-                    int agencyId = licensing.GetAgencyID();
+                    var agencyId = licensing.GetAgencyID();
                     licensing.verifyLicense(agencyId);
                     if (!licensing.licenseAuthorized && licensing.serverContacted)
                     {

@@ -343,9 +343,8 @@ namespace ZenroNor
                     else if (lastFoundIndex == -1) { return null; }
                     else { return radGridViewSQL.ChildRows[lastFoundIndex]; }
                 }
-                // Reaching index 0 inside the loop returns null even if matches were recorded,
-                // because only a non-match returns lastFoundIndex.
-                return null;
+                // A run of matches that reaches the first row ends there.
+                return lastFoundIndex == -1 ? null : radGridViewSQL.ChildRows[lastFoundIndex];
             }
             else if (startingRow.Parent.GetType() == typeof(MasterGridViewTemplate))
             {
@@ -381,7 +380,7 @@ namespace ZenroNor
                     else if (lastFoundIndex == -1) { return null; }
                     else { return radGridViewSQL.ChildRows[lastFoundIndex]; }
                 }
-                return null;
+                return lastFoundIndex == -1 ? null : radGridViewSQL.ChildRows[lastFoundIndex];
             }
             else if (startingRow.Parent.GetType() == typeof(GridViewGroupRowInfo))
             {

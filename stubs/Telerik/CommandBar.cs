@@ -375,4 +375,48 @@ namespace Telerik.WinControls.UI
     public class RadMenuSeparatorItem : ToolStripSeparator
     {
     }
+
+    /// <summary>A caption line of a menu, in bold; it can't be clicked.</summary>
+    public class RadMenuHeaderItem : ToolStripLabel
+    {
+        public RadMenuHeaderItem()
+        {
+            Font = new Font(Font, FontStyle.Bold);
+        }
+
+        public RadMenuHeaderItem(string text) : this()
+        {
+            Text = text;
+        }
+    }
+
+    /// <summary>
+    /// A context menu: a component whose Items are the items of its DropDown, the menu that is
+    /// shown. A grid shows it when a ContextMenuOpening handler hands its DropDown over.
+    /// </summary>
+    public class RadContextMenu : Component
+    {
+        private readonly RadDropDownMenu dropDown = new RadDropDownMenu();
+
+        public RadContextMenu()
+        {
+        }
+
+        public RadContextMenu(IContainer container) : this()
+        {
+            if (container != null)
+                container.Add(this);
+        }
+
+        public RadDropDownMenu DropDown { get { return dropDown; } }
+
+        public ToolStripItemCollection Items { get { return dropDown.Items; } }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                dropDown.Dispose();
+            base.Dispose(disposing);
+        }
+    }
 }

@@ -313,9 +313,9 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get { return rootElement; } }
     }
 
-    public class RadLabelElement : RadElement
+    /// <summary>A text item: the calendar's footer label, a ribbon label or a status strip label.</summary>
+    public class RadLabelElement : RadItem
     {
-        public string Text { get; set; }
     }
 
     /// <summary>
@@ -496,12 +496,12 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    /// <summary>The items of a RadListControl.</summary>
+    /// <summary>The items of a RadListControl or a drop-down list element, kept in the control's own item list.</summary>
     public class RadListDataItemCollection : IEnumerable<RadListDataItem>
     {
-        private readonly ListBox.ObjectCollection items;
+        private readonly System.Collections.IList items;
 
-        internal RadListDataItemCollection(ListBox.ObjectCollection items)
+        internal RadListDataItemCollection(System.Collections.IList items)
         {
             this.items = items;
         }

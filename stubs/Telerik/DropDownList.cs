@@ -67,19 +67,78 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    /// <summary>The element of a drop-down list; its editable area shows the list's colour.</summary>
-    public class RadDropDownListElement : RadElement
+    /// <summary>
+    /// The element of a drop-down list; its editable area shows the list's colour. Its items,
+    /// selection and text are those of the list it belongs to. Made on its own (a ribbon's drop-down)
+    /// it makes a ComboBox of its own, which its view hosts. SelectedIndexChanged reports each move of
+    /// the selection with this element as the sender.
+    /// </summary>
+    public class RadDropDownListElement : RadItem
     {
+        private readonly ComboBox owner;
         private readonly RadDropDownListEditableAreaElement editableElement;
+        private readonly RadListDataItemCollection items;
 
-        internal RadDropDownListElement(Control owner)
+        public RadDropDownListElement() : this(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 90 })
         {
+        }
+
+        internal RadDropDownListElement(ComboBox owner)
+        {
+            this.owner = owner;
             editableElement = new RadDropDownListEditableAreaElement(owner);
             editableElement.Parent = this;
             Children.Add(editableElement);
+            items = new RadListDataItemCollection(owner.Items);
+            owner.SelectedIndexChanged += OwnerSelectedIndexChanged;
         }
 
         public RadDropDownListEditableAreaElement EditableElement { get { return editableElement; } }
+
+        public RadListDataItemCollection Items { get { return items; } }
+
+        /// <summary>The selected position, -1 for none; a position outside the items is ignored.</summary>
+        public int SelectedIndex
+        {
+            get { return owner.SelectedIndex; }
+            set
+            {
+                if (value < -1 || value >= owner.Items.Count) return;
+                owner.SelectedIndex = value;
+            }
+        }
+
+        public RadDropDownStyle DropDownStyle
+        {
+            get { return owner.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown; }
+            set { owner.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        public override string Text
+        {
+            get { return owner.Text; }
+            set { owner.Text = value; }
+        }
+
+        public event PositionChangedEventHandler SelectedIndexChanged;
+
+        private void OwnerSelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs(owner.SelectedIndex));
+        }
+
+        internal override ToolStripItem CreateView()
+        {
+            return new RibbonControlHost(owner);
+        }
+
+        internal override void UpdateView(ToolStripItem itemView)
+        {
+            // The hosted ComboBox shows the items and the selection itself.
+            itemView.Name = Name;
+            itemView.Enabled = Enabled;
+            ShowAvailability(itemView);
+        }
     }
 
     /// <summary>The area that shows the selected text; its colour is the list's BackColor.</summary>

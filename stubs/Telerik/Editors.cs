@@ -46,18 +46,56 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    /// <summary>The element of a text editor, holding its text box item.</summary>
-    public class RadTextBoxElement : VisualElement
+    /// <summary>
+    /// The element of a text editor, holding its text box item; its text is the editor's text and
+    /// its KeyUp is the editor's, raised with this element as the sender. Made on its own (a ribbon's
+    /// text box) it makes a TextBox of its own, which its view hosts.
+    /// </summary>
+    public class RadTextBoxElement : RadItem
     {
         private readonly RadTextBoxItem textBoxItem;
+
+        public RadTextBoxElement() : this(new TextBox { Width = 120 })
+        {
+        }
 
         internal RadTextBoxElement(Control owner) : base(owner)
         {
             textBoxItem = new RadTextBoxItem(owner, this);
             Children.Add(textBoxItem);
+            owner.KeyUp += OwnerKeyUp;
         }
 
         public RadTextBoxItem TextBoxItem { get { return textBoxItem; } }
+
+        public override string Text
+        {
+            get { return Owner.Text; }
+            set { Owner.Text = value; }
+        }
+
+        /// <summary>Whether the box takes the mouse when pressed; kept, the TextBox does so anyway.</summary>
+        public bool CaptureOnMouseDown { get; set; }
+
+        public event KeyEventHandler KeyUp;
+
+        private void OwnerKeyUp(object sender, KeyEventArgs e)
+        {
+            KeyUp?.Invoke(this, e);
+        }
+
+        internal override ToolStripItem CreateView()
+        {
+            return new RibbonControlHost(Owner);
+        }
+
+        internal override void UpdateView(ToolStripItem itemView)
+        {
+            // The hosted TextBox shows the text itself.
+            itemView.Name = Name;
+            itemView.Enabled = Enabled;
+            ShowAvailability(itemView);
+        }
     }
 
     /// <summary>The element of a masked editor.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for Telerik UI for WinForms' RadGridView: a DataGridView whose Telerik-shaped members
 // (template, columns, rows, cells, editors, formatting events) are thin views over the DataGridView's own.
+// The rows, their grouping and sorting are in GridRows.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,7 +14,9 @@ namespace Telerik.WinControls.UI
 
     public enum GridViewSelectionMode { FullRowSelect, CellSelect }
 
-    public class RadGridView : DataGridView, RadControl
+    public enum RadSortOrder { None, Ascending, Descending }
+
+    public partial class RadGridView : DataGridView, RadControl
     {
         private readonly RootRadElement rootElement = new RootRadElement();
         private readonly MasterGridViewTemplate masterTemplate;
@@ -22,6 +25,10 @@ namespace Telerik.WinControls.UI
         private readonly GridTableElement tableElement;
         private RadTextBoxEditor textBoxEditor;
         private RadCheckBoxEditor checkBoxEditor;
+        private DataGridViewRow reportedCurrentRow;
+        private int updateLevel;
+        private int paintPass;
+        private int reportedVerticalOffset;
 
         public RadGridView()
         {
@@ -29,6 +36,7 @@ namespace Telerik.WinControls.UI
             rows = new GridViewRowCollection(this);
             masterView = new GridViewInfo(this);
             tableElement = new GridTableElement(this);
+            dataRows = new GridViewChildRowCollection(DataRowCount, i => RowInfoOf(base.Rows[i]), IndexOfDataRow);
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             BackgroundColor = SystemColors.Window;
             // Tips come from ToolTipTextNeeded, shown by the grid itself (see OnCellMouseEnter).
@@ -50,14 +58,92 @@ namespace Telerik.WinControls.UI
         /// <summary>The master template's columns.</summary>
         public new GridViewColumnCollection Columns { get { return masterTemplate.Columns; } }
 
-        /// <summary>The current cell, or null when there is none.</summary>
-        public new GridViewCellInfo CurrentCell
+        /// <summary>The grid's view of its master template (the same as MasterView).</summary>
+        public GridViewInfo CurrentView { get { return masterView; } }
+
+        /// <summary>An element of the current cell, with the cell's value as its Text, or null when there is none.</summary>
+        public new GridDataCellElement CurrentCell
         {
             get
             {
                 DataGridViewCell cell = base.CurrentCell;
-                return cell == null ? null : new GridViewCellInfo(cell);
+                if (cell == null || cell.RowIndex < 0 || cell.ColumnIndex < 0) return null;
+                GridDataCellElement element = new GridDataCellElement(this);
+                element.ColumnIndex = cell.ColumnIndex;
+                element.RowIndex = cell.RowIndex;
+                element.RowInfo = RowInfoOf(cell.OwningRow);
+                element.ColumnInfo = ColumnOf(cell.OwningColumn);
+                object value = cell.Value;
+                element.Text = value == null || value is DBNull ? "" : Convert.ToString(value);
+                element.IsSelected = cell.Selected;
+                element.IsCurrent = true;
+                element.IsCurrentRow = true;
+                return element;
             }
+        }
+
+        /// <summary>
+        /// The current row, or null. Setting a row makes it current and selects it alone, as a
+        /// click does; setting a group row makes its first row current.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new GridViewRowInfo CurrentRow
+        {
+            get
+            {
+                DataGridViewCell cell = base.CurrentCell;
+                if (cell == null || cell.RowIndex < 0 || cell.OwningRow == null || cell.OwningRow.IsNewRow) return null;
+                return RowInfoOf(cell.OwningRow);
+            }
+            set { MakeCurrent(value); }
+        }
+
+        /// <summary>The rows with a selected cell (all of them, with full-row selection), top to bottom.</summary>
+        public new GridViewSelectedRowsCollection SelectedRows
+        {
+            get
+            {
+                List<GridViewRowInfo> selected = new List<GridViewRowInfo>();
+                foreach (DataGridViewRow row in SelectedViewRows())
+                    selected.Add(RowInfoOf(row));
+                return new GridViewSelectedRowsCollection(selected);
+            }
+        }
+
+        /// <summary>Whether the group's rows are chosen by a CustomGrouping handler; kept, rows are grouped by value.</summary>
+        public bool EnableCustomGrouping { get; set; }
+
+        /// <summary>Raised when a data cell or a row header is double-clicked.</summary>
+        public new event GridViewCellEventHandler CellDoubleClick;
+
+        /// <summary>Raised once the rows have been sorted, by a column header click or by GridViewColumn.Sort.</summary>
+        public event GridViewCollectionChangedEventHandler SortChanged;
+
+        /// <summary>Raised for every data row shown, each time it is drawn, before its cells are formatted.</summary>
+        public event RowFormattingEventHandler ViewRowFormatting;
+
+        public event CurrentRowChangedEventHandler CurrentRowChanged;
+
+        /// <summary>
+        /// Raised when a data cell is right-clicked, after that cell has been made current; the menu a
+        /// handler puts in ContextMenu is shown at the mouse.
+        /// </summary>
+        public event ContextMenuOpeningEventHandler ContextMenuOpening;
+
+        /// <summary>Starts a batch of changes; the grid regroups and redraws at the matching EndUpdate.</summary>
+        public void BeginUpdate()
+        {
+            updateLevel++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updateLevel == 0) return;
+            updateLevel--;
+            if (updateLevel > 0) return;
+            InvalidateGroups();
+            Invalidate();
         }
 
         public bool AutoSizeRows
@@ -96,17 +182,138 @@ namespace Telerik.WinControls.UI
             GridViewRowInfo info = row.Tag as GridViewRowInfo;
             if (info == null)
             {
-                info = new GridViewRowInfo(row);
+                info = new GridViewDataRowInfo(this, row);
                 row.Tag = info;
             }
             return info;
         }
+
+        /// <summary>Makes the row current and selects it alone; a group row stands for its first row, null clears the current cell.</summary>
+        internal void MakeCurrent(GridViewRowInfo row)
+        {
+            if (row == null)
+            {
+                base.CurrentCell = null;
+                return;
+            }
+            GridViewRowInfo target = row;
+            while (target != null && target.ViewRow == null)
+                target = target.ChildRows.Count > 0 ? target.ChildRows[0] : null;
+            if (target == null || target.ViewRow.DataGridView != this || target.ViewRow.Index < 0) return;
+            DataGridViewRow viewRow = target.ViewRow;
+            DataGridViewCell cell = base.CurrentCell != null && base.CurrentCell.OwningRow == viewRow ? base.CurrentCell : FirstShownCell(viewRow);
+            if (cell == null) return;
+            if (base.CurrentCell != cell)
+                base.CurrentCell = cell;
+            ClearSelection();
+            SelectViewRow(viewRow, true);
+        }
+
+        private DataGridViewCell FirstShownCell(DataGridViewRow row)
+        {
+            DataGridViewColumn first = null;
+            foreach (DataGridViewColumn column in base.Columns)
+            {
+                if (column.Visible && (first == null || column.DisplayIndex < first.DisplayIndex))
+                    first = column;
+            }
+            return first == null ? null : row.Cells[first.Index];
+        }
+
+        /// <summary>Selects or unselects the row: the row itself where the selection mode allows, otherwise its cells.</summary>
+        internal void SelectViewRow(DataGridViewRow row, bool selected)
+        {
+            if (SelectionMode == DataGridViewSelectionMode.FullRowSelect || SelectionMode == DataGridViewSelectionMode.RowHeaderSelect)
+            {
+                row.Selected = selected;
+                if (selected) return;
+            }
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                if (cell.Visible || !selected)
+                    cell.Selected = selected;
+            }
+        }
+
+        /// <summary>Whether the row or one of its cells is selected.</summary>
+        internal static bool IsViewRowSelected(DataGridViewRow row)
+        {
+            if (row.Selected) return true;
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                if (cell.Selected) return true;
+            }
+            return false;
+        }
+
+        private List<DataGridViewRow> SelectedViewRows()
+        {
+            HashSet<DataGridViewRow> rowSet = new HashSet<DataGridViewRow>();
+            foreach (DataGridViewRow row in base.SelectedRows)
+                rowSet.Add(row);
+            foreach (DataGridViewCell cell in SelectedCells)
+            {
+                if (cell.OwningRow != null)
+                    rowSet.Add(cell.OwningRow);
+            }
+            List<DataGridViewRow> ordered = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in rowSet)
+            {
+                if (row.Index >= 0 && !row.IsNewRow)
+                    ordered.Add(row);
+            }
+            ordered.Sort((a, b) => a.Index.CompareTo(b.Index));
+            return ordered;
+        }
+
+        /// <summary>The number of rows that hold data: the new row at the end, when shown, is not one.</summary>
+        internal int DataRowCount()
+        {
+            int count = base.Rows.Count;
+            if (count > 0 && base.Rows[count - 1].IsNewRow)
+                count--;
+            return count;
+        }
+
+        private int IndexOfDataRow(GridViewRowInfo row)
+        {
+            if (row == null || row.ViewRow == null || row.ViewRow.DataGridView != this || row.ViewRow.IsNewRow) return -1;
+            return row.ViewRow.Index;
+        }
+
+        /// <summary>The DataGridView's own rows.</summary>
+        internal DataGridViewRowCollection ViewRows { get { return base.Rows; } }
 
         internal GridViewDataColumn ColumnOf(DataGridViewColumn viewColumn)
         {
             return masterTemplate.Columns.ColumnOf(viewColumn);
         }
 
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            // Each row is formatted (ViewRowFormatting) once in a pass, before its first cell.
+            paintPass++;
+            base.OnPaint(e);
+        }
+
+        /// <summary>Raises ViewRowFormatting for the row, once per drawing pass; null when nobody handles it.</summary>
+        private GridRowElement FormatRow(GridViewRowInfo rowInfo)
+        {
+            if (ViewRowFormatting == null) return null;
+            GridRowElement rowElement = rowInfo.GetRowElement();
+            if (rowElement.FormattedInPass == paintPass) return rowElement;
+            rowElement.FormattedInPass = paintPass;
+            rowElement.IsCurrent = rowInfo.IsCurrent;
+            rowElement.IsSelected = rowInfo.IsSelected;
+            ViewRowFormatting(this, new RowFormattingEventArgs(rowElement));
+            return rowElement;
+        }
+
+        // The cell's colours: a cell that draws its fill shows its own BackColor; one that does not
+        // shows its row's colour when ViewRowFormatting gave the row one, otherwise the grid's
+        // background. Where the row has a colour, a selected cell shows the colours the handlers
+        // chose rather than the selection colour, as the handlers colour the current and selected
+        // rows themselves.
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
@@ -120,12 +327,21 @@ namespace Telerik.WinControls.UI
             element.ColumnIndex = e.ColumnIndex;
             element.RowIndex = e.RowIndex;
             element.Text = e.Value == null || e.Value is DBNull ? "" : Convert.ToString(e.Value);
+            if (e.ColumnIndex >= 0 && e.ColumnIndex < base.Columns.Count)
+                element.ColumnInfo = ColumnOf(base.Columns[e.ColumnIndex]);
             DataGridViewCell cell = null;
+            GridRowElement rowElement = null;
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
-                cell = base.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                DataGridViewRow row = base.Rows[e.RowIndex];
+                cell = row.Cells[e.ColumnIndex];
+                DataGridViewCell current = base.CurrentCell;
                 element.IsSelected = cell.Selected;
-                element.RowInfo = RowInfoOf(base.Rows[e.RowIndex]);
+                element.IsCurrent = current == cell;
+                element.IsCurrentRow = current != null && current.RowIndex == e.RowIndex;
+                element.RowInfo = RowInfoOf(row);
+                rowElement = FormatRow(element.RowInfo);
+                element.RowElement = rowElement;
                 // The last element formatted for a cell is what GetCellElement returns.
                 cell.Tag = element;
             }
@@ -135,11 +351,22 @@ namespace Telerik.WinControls.UI
             if (e.RowIndex >= 0)
                 CellFormatting?.Invoke(this, args);
 
-            Color fill = element.BackColor.IsEmpty ? e.CellStyle.BackColor : element.BackColor;
-            e.CellStyle.BackColor = element.DrawFill ? fill : BackgroundColor;
-            if (!element.DrawFill && element.IsSelected)
+            Color rowFill = rowElement != null && rowElement.DrawFill ? rowElement.BackColor : Color.Empty;
+            if (rowFill.IsEmpty)
             {
-                e.CellStyle.SelectionBackColor = BackgroundColor;
+                Color fill = element.BackColor.IsEmpty ? e.CellStyle.BackColor : element.BackColor;
+                e.CellStyle.BackColor = element.DrawFill ? fill : BackgroundColor;
+                if (!element.DrawFill && element.IsSelected)
+                {
+                    e.CellStyle.SelectionBackColor = BackgroundColor;
+                    e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
+                }
+            }
+            else
+            {
+                Color fill = element.DrawFill && !element.BackColor.IsEmpty ? element.BackColor : rowFill;
+                e.CellStyle.BackColor = fill;
+                e.CellStyle.SelectionBackColor = fill;
                 e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
             }
             e.CellStyle.Font = element.Font;
@@ -149,7 +376,31 @@ namespace Telerik.WinControls.UI
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            CurrentCellChanged?.Invoke(this, new CurrentCellChangedEventArgs(CurrentCell));
+            DataGridViewCell cell = base.CurrentCell;
+            CurrentCellChanged?.Invoke(this, new CurrentCellChangedEventArgs(cell == null ? null : new GridViewCellInfo(cell)));
+            DataGridViewRow row = cell == null ? null : cell.OwningRow;
+            if (row == reportedCurrentRow) return;
+            GridViewRowInfo old = reportedCurrentRow == null || reportedCurrentRow.DataGridView != this || reportedCurrentRow.Index < 0 ? null : RowInfoOf(reportedCurrentRow);
+            reportedCurrentRow = row;
+            CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(CurrentRow, old));
+        }
+
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            if (e.RowIndex >= 0 && e.RowIndex < base.Rows.Count && !base.Rows[e.RowIndex].IsNewRow)
+                CellDoubleClick?.Invoke(this, new GridViewCellEventArgs(null, e.RowIndex, e.ColumnIndex));
+        }
+
+        // Mono reports every scroll as horizontal, so a scroll that moved the rows counts as vertical too.
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            int offset = VerticalScrollingOffset;
+            bool vertical = e.ScrollOrientation == ScrollOrientation.VerticalScroll || offset != reportedVerticalOffset;
+            reportedVerticalOffset = offset;
+            if (vertical)
+                tableElement.VScrollBar.OnScroll(new ScrollEventArgs(e.Type, e.OldValue, e.NewValue, ScrollOrientation.VerticalScroll));
         }
 
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
@@ -193,7 +444,41 @@ namespace Telerik.WinControls.UI
                 if (hit.Type == DataGridViewHitTestType.Cell && ToggleCheckBox(hit.RowIndex, hit.ColumnIndex))
                     return;
             }
+            if (e.Button == MouseButtons.Right)
+            {
+                // The cell under the mouse becomes current; the selection stays when its row is
+                // selected, otherwise the row is selected alone, whatever the DataGridView does
+                // with the press.
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0 && hit.ColumnIndex >= 0 && !base.Rows[hit.RowIndex].IsNewRow)
+                {
+                    DataGridViewRow row = base.Rows[hit.RowIndex];
+                    List<DataGridViewRow> selected = IsViewRowSelected(row) ? SelectedViewRows() : new List<DataGridViewRow> { row };
+                    base.OnMouseDown(e);
+                    if (!Focused)
+                        Focus();
+                    DataGridViewCell cell = row.Cells[hit.ColumnIndex];
+                    if (base.CurrentCell != cell)
+                        base.CurrentCell = cell;
+                    ClearSelection();
+                    foreach (DataGridViewRow selectedRow in selected)
+                        SelectViewRow(selectedRow, true);
+                    return;
+                }
+            }
             base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Right) return;
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.Cell || hit.RowIndex < 0 || hit.ColumnIndex < 0) return;
+            ContextMenuOpeningEventArgs args = new ContextMenuOpeningEventArgs(null);
+            ContextMenuOpening?.Invoke(this, args);
+            if (!args.Cancel && args.ContextMenu != null)
+                args.ContextMenu.Show(this, e.Location);
         }
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
@@ -274,24 +559,70 @@ namespace Telerik.WinControls.UI
                 element.ColumnIndex = columnIndex;
                 element.RowIndex = rowIndex;
                 element.RowInfo = RowInfoOf(base.Rows[rowIndex]);
+                element.ColumnInfo = ColumnOf(base.Columns[columnIndex]);
             }
             return element;
         }
     }
 
-    public class GridViewTemplate
+    public class GridViewTemplate : IHierarchicalRow
     {
         protected readonly RadGridView owner;
         private readonly GridViewColumnCollection columns;
+        private readonly GroupDescriptorCollection groupDescriptors;
         private bool enableAlternatingRowColor;
 
         internal GridViewTemplate(RadGridView owner)
         {
             this.owner = owner;
-            columns = new GridViewColumnCollection(owner);
+            columns = new GridViewColumnCollection(this);
+            groupDescriptors = new GroupDescriptorCollection(owner);
         }
 
+        internal RadGridView Owner { get { return owner; } }
+
         public GridViewColumnCollection Columns { get { return columns; } }
+
+        /// <summary>What the rows are grouped by; see RadGridView's grouping in GridRows.cs.</summary>
+        public GroupDescriptorCollection GroupDescriptors { get { return groupDescriptors; } }
+
+        /// <summary>The template's top-level rows: the group rows when grouped, otherwise the data rows in the order shown.</summary>
+        public GridViewChildRowCollection ChildRows { get { return owner.ChildRows; } }
+
+        /// <summary>Whether new groups start expanded; group rows are not drawn, so it only sets IsExpanded.</summary>
+        public bool AutoExpandGroups { get; set; }
+
+        public bool AllowColumnChooser { get; set; }
+
+        public bool AllowDragToGroup { get; set; }
+
+        /// <summary>Whether the filter row is offered; kept, no filter row is shown.</summary>
+        public bool EnableFiltering { get; set; }
+
+        public bool AllowDeleteRow
+        {
+            get { return owner.AllowUserToDeleteRows; }
+            set { owner.AllowUserToDeleteRows = value; }
+        }
+
+        /// <summary>Whether cells can be edited: the inverse of the grid's ReadOnly.</summary>
+        public bool AllowEditRow
+        {
+            get { return !owner.ReadOnly; }
+            set { owner.ReadOnly = !value; }
+        }
+
+        public bool MultiSelect
+        {
+            get { return owner.MultiSelect; }
+            set { owner.MultiSelect = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return owner.ReadOnly; }
+            set { owner.ReadOnly = value; }
+        }
 
         public bool AllowAddNewRow
         {
@@ -377,25 +708,48 @@ namespace Telerik.WinControls.UI
     /// <summary>The grid's view of its master template.</summary>
     public class GridViewInfo
     {
+        private readonly RadGridView owner;
         private readonly GridViewTableHeaderRowInfo tableHeaderRow;
 
         internal GridViewInfo(RadGridView owner)
         {
+            this.owner = owner;
             tableHeaderRow = new GridViewTableHeaderRowInfo(owner);
         }
 
         public GridViewTableHeaderRowInfo TableHeaderRow { get { return tableHeaderRow; } }
+
+        /// <summary>
+        /// The rows on screen, top to bottom: [0] is the row of column headers, then the data rows
+        /// the grid's area shows at its scrolling position, the last one perhaps in part.
+        /// </summary>
+        public IList<GridRowElement> VisualRows
+        {
+            get
+            {
+                List<GridRowElement> visualRows = new List<GridRowElement>();
+                visualRows.Add(tableHeaderRow.GetRowElement());
+                int first = owner.TopRowIndex();
+                int shown = owner.ShownRowCount(first, false);
+                for (int i = first; shown > 0 && i < owner.DataRowCount(); i++)
+                {
+                    DataGridViewRow row = owner.ViewRows[i];
+                    if (!row.Visible) continue;
+                    visualRows.Add(owner.RowInfoOf(row).GetRowElement());
+                    shown--;
+                }
+                return visualRows;
+            }
+        }
     }
 
-    /// <summary>The row of column headers.</summary>
-    public class GridViewTableHeaderRowInfo
+    /// <summary>The row of column headers; it has no values.</summary>
+    public class GridViewTableHeaderRowInfo : GridViewRowInfo
     {
-        private readonly RadGridView owner;
         private int minHeight;
 
-        internal GridViewTableHeaderRowInfo(RadGridView owner)
+        internal GridViewTableHeaderRowInfo(RadGridView owner) : base(owner, null)
         {
-            this.owner = owner;
         }
 
         public int MinHeight
@@ -404,8 +758,8 @@ namespace Telerik.WinControls.UI
             set
             {
                 minHeight = value;
-                if (owner.ColumnHeadersHeight < value)
-                    owner.ColumnHeadersHeight = value;
+                if (Owner.ColumnHeadersHeight < value)
+                    Owner.ColumnHeadersHeight = value;
             }
         }
     }
@@ -414,11 +768,17 @@ namespace Telerik.WinControls.UI
     public class GridTableElement : VisualElement
     {
         private readonly RadGridView owner;
+        private readonly RadScrollBarElement vScrollBar = new RadScrollBarElement();
 
         internal GridTableElement(RadGridView owner)
         {
             this.owner = owner;
+            vScrollBar.Parent = this;
+            Children.Add(vScrollBar);
         }
+
+        /// <summary>The vertical scroll bar: its Scroll is the grid's vertical scrolling.</summary>
+        public RadScrollBarElement VScrollBar { get { return vScrollBar; } }
 
         public int TableHeaderHeight
         {
@@ -444,20 +804,35 @@ namespace Telerik.WinControls.UI
             if (row == null || column == null) return null;
             DataGridViewRow viewRow = row.ViewRow;
             DataGridViewColumn viewColumn = column.ViewColumn;
-            if (viewRow.DataGridView != owner || viewColumn.DataGridView != owner || viewRow.Index < 0) return null;
+            if (viewRow == null || viewRow.DataGridView != owner || viewColumn.DataGridView != owner || viewRow.Index < 0) return null;
             return viewRow.Cells[viewColumn.Index].Tag as GridCellElement;
         }
     }
 
+    /// <summary>A scroll bar of a grid; Scroll reports the grid's scrolling in that direction.</summary>
+    public class RadScrollBarElement : RadElement
+    {
+        public event ScrollEventHandler Scroll;
+
+        internal void OnScroll(ScrollEventArgs e)
+        {
+            Scroll?.Invoke(this, e);
+        }
+    }
+
+    /// <summary>
+    /// The columns of a template, each shown by its DataGridViewColumn. A collection made with no
+    /// template only holds columns and shows none.
+    /// </summary>
     public class GridViewColumnCollection : IEnumerable<GridViewDataColumn>
     {
         private readonly RadGridView owner;
         private readonly List<GridViewDataColumn> columns = new List<GridViewDataColumn>();
         private DataGridViewColumnSortMode sortMode = DataGridViewColumnSortMode.Automatic;
 
-        internal GridViewColumnCollection(RadGridView owner)
+        public GridViewColumnCollection(GridViewTemplate template)
         {
-            this.owner = owner;
+            owner = template == null ? null : template.Owner;
         }
 
         internal DataGridViewColumnSortMode SortMode
@@ -499,18 +874,41 @@ namespace Telerik.WinControls.UI
             return null;
         }
 
-        private void Add(GridViewDataColumn column)
+        public void Add(GridViewDataColumn column)
         {
+            if (column == null) throw new ArgumentNullException("column");
+            columns.Add(column);
+            if (owner == null) return;
             if (column.ViewColumn.SortMode != DataGridViewColumnSortMode.NotSortable || sortMode == DataGridViewColumnSortMode.NotSortable)
                 column.ViewColumn.SortMode = sortMode;
-            columns.Add(column);
+            if (column.ViewColumn.DataGridView != null)
+                column.ViewColumn.DataGridView.Columns.Remove(column.ViewColumn);
             ((DataGridView)owner).Columns.Add(column.ViewColumn);
+            owner.InvalidateGroups();
         }
 
         public void AddRange(params GridViewDataColumn[] range)
         {
             foreach (GridViewDataColumn column in range)
                 Add(column);
+        }
+
+        private bool Remove(GridViewDataColumn column)
+        {
+            if (!columns.Remove(column)) return false;
+            if (owner != null && column.ViewColumn.DataGridView == owner)
+            {
+                ((DataGridView)owner).Columns.Remove(column.ViewColumn);
+                owner.InvalidateGroups();
+            }
+            return true;
+        }
+
+        public void Clear()
+        {
+            List<GridViewDataColumn> removed = new List<GridViewDataColumn>(columns);
+            foreach (GridViewDataColumn column in removed)
+                Remove(column);
         }
 
         public IEnumerator<GridViewDataColumn> GetEnumerator()
@@ -565,10 +963,40 @@ namespace Telerik.WinControls.UI
             get { return ViewColumn.ReadOnly; }
             set { ViewColumn.ReadOnly = value; }
         }
+
+        public bool IsVisible
+        {
+            get { return ViewColumn.Visible; }
+            set { ViewColumn.Visible = value; }
+        }
+
+        private RadGridView Grid { get { return ViewColumn.DataGridView as RadGridView; } }
+
+        /// <summary>How the grid's rows are sorted by this column; None unless it is the sorted column.</summary>
+        public RadSortOrder SortOrder
+        {
+            get
+            {
+                RadGridView grid = Grid;
+                return grid == null ? RadSortOrder.None : grid.SortOrderOf(this);
+            }
+        }
+
+        public bool IsSorted { get { return SortOrder != RadSortOrder.None; } }
+
+        /// <summary>Sorts the grid's rows by this column (None removes the sort); rows are sorted by one column at a time.</summary>
+        public void Sort(RadSortOrder sortOrder, bool multiSortMode)
+        {
+            RadGridView grid = Grid;
+            if (grid != null)
+                grid.SortBy(this, sortOrder);
+        }
     }
 
     public abstract class GridViewDataColumn : GridViewColumn
     {
+        private string formatString = "";
+
         protected GridViewDataColumn(DataGridViewColumn viewColumn) : base(viewColumn)
         {
         }
@@ -579,6 +1007,41 @@ namespace Telerik.WinControls.UI
             get { return ViewColumn.DataPropertyName; }
             set { ViewColumn.DataPropertyName = value ?? ""; }
         }
+
+        /// <summary>The composite format of the cells' values, as "{0:d}"; the cells show it as their Format.</summary>
+        public string FormatString
+        {
+            get { return formatString; }
+            set
+            {
+                formatString = value ?? "";
+                string format = formatString;
+                int start = format.IndexOf("{0:", StringComparison.Ordinal);
+                int end = start < 0 ? -1 : format.IndexOf('}', start);
+                if (start >= 0 && end > start)
+                    format = format.Substring(start + 3, end - start - 3);
+                ViewColumn.DefaultCellStyle.Format = format;
+            }
+        }
+
+        /// <summary>The field rows are grouped by when grouping by this column: FieldName, or Name when unbound.</summary>
+        internal string GroupField { get { return string.IsNullOrEmpty(FieldName) ? Name : FieldName; } }
+
+        /// <summary>Whether the grid's rows are grouped by this column.</summary>
+        public bool IsGrouped
+        {
+            get
+            {
+                RadGridView grid = ViewColumn.DataGridView as RadGridView;
+                return grid != null && grid.MasterTemplate.GroupDescriptors.Groups(this);
+            }
+        }
+
+        /// <summary>The expression that groups rows by this column: "[field] Group By [field]".</summary>
+        public string GetDefaultGroupByExpression()
+        {
+            return string.Format("[{0}] Group By [{0}]", GroupField);
+        }
     }
 
     public class GridViewTextBoxColumn : GridViewDataColumn
@@ -586,6 +1049,18 @@ namespace Telerik.WinControls.UI
         public GridViewTextBoxColumn() : base(new DataGridViewTextBoxColumn())
         {
         }
+    }
+
+    /// <summary>A column of dates, shown with FormatString.</summary>
+    public class GridViewDateTimeColumn : GridViewDataColumn
+    {
+        public GridViewDateTimeColumn() : base(new DataGridViewTextBoxColumn())
+        {
+            Format = DateTimePickerFormat.Short;
+        }
+
+        /// <summary>The format of the cell editor's date picker; cells show FormatString.</summary>
+        public DateTimePickerFormat Format { get; set; }
     }
 
     public class GridViewCheckBoxColumn : GridViewDataColumn
@@ -597,60 +1072,7 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class GridViewRowCollection : IEnumerable<GridViewRowInfo>
-    {
-        private readonly RadGridView owner;
-
-        internal GridViewRowCollection(RadGridView owner)
-        {
-            this.owner = owner;
-        }
-
-        private DataGridViewRowCollection ViewRows { get { return ((DataGridView)owner).Rows; } }
-
-        private int Count
-        {
-            get { return ViewRows.Count - (owner.AllowUserToAddRows ? 1 : 0); }
-        }
-
-        public GridViewRowInfo this[int index] { get { return owner.RowInfoOf(ViewRows[index]); } }
-
-        public GridViewRowInfo Add(params object[] values)
-        {
-            return this[ViewRows.Add(values)];
-        }
-
-        public IEnumerator<GridViewRowInfo> GetEnumerator()
-        {
-            for (int i = 0; i < Count; i++)
-                yield return this[i];
-        }
-
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
-
-    /// <summary>A row: a view over the DataGridViewRow that holds its values.</summary>
-    public class GridViewRowInfo
-    {
-        internal readonly DataGridViewRow ViewRow;
-        private readonly GridViewCellInfoCollection cells;
-
-        internal GridViewRowInfo(DataGridViewRow row)
-        {
-            ViewRow = row;
-            cells = new GridViewCellInfoCollection(row);
-        }
-
-        public GridViewCellInfoCollection Cells { get { return cells; } }
-
-        /// <summary>Has the row drawn again, which formats its cells again.</summary>
-        public void InvalidateRow()
-        {
-            if (ViewRow.DataGridView != null && ViewRow.Index >= 0)
-                ViewRow.DataGridView.InvalidateRow(ViewRow.Index);
-        }
-    }
-
+    /// <summary>The cells of a row, by column index or column Name. A row without values (a group row, the header row) has cells whose Value is null.</summary>
     public class GridViewCellInfoCollection
     {
         private readonly DataGridViewRow row;
@@ -660,15 +1082,16 @@ namespace Telerik.WinControls.UI
             this.row = row;
         }
 
-        public GridViewCellInfo this[int index] { get { return new GridViewCellInfo(row.Cells[index]); } }
+        public GridViewCellInfo this[int index] { get { return new GridViewCellInfo(row == null ? null : row.Cells[index]); } }
 
-        public GridViewCellInfo this[string name] { get { return new GridViewCellInfo(row.Cells[name]); } }
+        public GridViewCellInfo this[string name] { get { return new GridViewCellInfo(row == null ? null : row.Cells[name]); } }
     }
 
     public class GridViewCellInfo
     {
         private readonly DataGridViewCell cell;
 
+        /// <param name="cell">The cell, or null for a cell of a row without values.</param>
         internal GridViewCellInfo(DataGridViewCell cell)
         {
             this.cell = cell;
@@ -676,23 +1099,31 @@ namespace Telerik.WinControls.UI
 
         public object Value
         {
-            get { return cell.Value; }
-            set { cell.Value = value; }
+            get { return cell == null ? null : cell.Value; }
+            set
+            {
+                if (cell != null)
+                    cell.Value = value;
+            }
         }
 
         public bool IsSelected
         {
-            get { return cell.Selected; }
-            set { cell.Selected = value; }
+            get { return cell != null && cell.Selected; }
+            set
+            {
+                if (cell != null)
+                    cell.Selected = value;
+            }
         }
 
-        public int RowIndex { get { return cell.RowIndex; } }
+        public int RowIndex { get { return cell == null ? -1 : cell.RowIndex; } }
 
         public GridViewRowInfo RowInfo
         {
             get
             {
-                RadGridView grid = cell.DataGridView as RadGridView;
+                RadGridView grid = cell == null ? null : cell.DataGridView as RadGridView;
                 return grid == null || cell.OwningRow == null ? null : grid.RowInfoOf(cell.OwningRow);
             }
         }
@@ -702,7 +1133,7 @@ namespace Telerik.WinControls.UI
         {
             get
             {
-                RadGridView grid = cell.DataGridView as RadGridView;
+                RadGridView grid = cell == null ? null : cell.DataGridView as RadGridView;
                 return grid == null || cell.OwningColumn == null ? null : grid.ColumnOf(cell.OwningColumn);
             }
         }
@@ -710,7 +1141,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Makes the cell current and opens its editor.</summary>
         public void BeginEdit()
         {
-            DataGridView grid = cell.DataGridView;
+            DataGridView grid = cell == null ? null : cell.DataGridView;
             if (grid == null) return;
             if (grid.CurrentCell != cell)
                 grid.CurrentCell = cell;
@@ -738,7 +1169,22 @@ namespace Telerik.WinControls.UI
 
         public bool DrawBorder { get; set; }
 
+        /// <summary>The number of colours of the fill's gradient; kept, the fill is one colour.</summary>
+        public int NumberOfColors { get; set; }
+
         public bool IsSelected { get; internal set; }
+
+        /// <summary>Whether the cell is the grid's current cell.</summary>
+        public bool IsCurrent { get; internal set; }
+
+        /// <summary>Whether the cell is in the grid's current row.</summary>
+        public bool IsCurrentRow { get; internal set; }
+
+        /// <summary>The cell's column, or null (the row header column).</summary>
+        public GridViewDataColumn ColumnInfo { get; internal set; }
+
+        /// <summary>The element of the cell's row as ViewRowFormatting left it, or null when nobody handles that event.</summary>
+        public GridRowElement RowElement { get; internal set; }
 
         /// <summary>The cell's text as it is shown.</summary>
         public string Text { get; internal set; }
@@ -781,6 +1227,16 @@ namespace Telerik.WinControls.UI
     }
 
     public class GridHeaderCellElement : GridCellElement
+    {
+    }
+
+    /// <summary>The expander cell of a group row. Group rows are not drawn, so no such cell is formatted.</summary>
+    public class GridGroupExpanderCellElement : GridCellElement
+    {
+    }
+
+    /// <summary>The caption cell of a group row. Group rows are not drawn, so no such cell is formatted.</summary>
+    public class GridGroupContentCellElement : GridCellElement
     {
     }
 
@@ -836,12 +1292,6 @@ namespace Telerik.WinControls.UI
     {
         internal RadTextBoxEditorElement(TextBox editingControl) : base(editingControl)
         {
-        }
-
-        public string Text
-        {
-            get { return Owner.Text; }
-            set { Owner.Text = value; }
         }
     }
 
@@ -899,6 +1349,12 @@ namespace Telerik.WinControls.UI
         public int ColumnIndex { get; private set; }
 
         public int RowIndex { get; private set; }
+
+        /// <summary>The cell's row; null for a header cell.</summary>
+        public GridViewRowInfo Row { get { return CellElement == null ? null : CellElement.RowInfo; } }
+
+        /// <summary>The cell's column; null for the row header column.</summary>
+        public GridViewColumn Column { get { return CellElement == null ? null : CellElement.ColumnInfo; } }
     }
 
     public delegate void CurrentCellChangedEventHandler(object sender, CurrentCellChangedEventArgs e);
@@ -930,5 +1386,53 @@ namespace Telerik.WinControls.UI
         public int RowIndex { get; private set; }
 
         public int ColumnIndex { get; private set; }
+    }
+
+    public delegate void CurrentRowChangedEventHandler(object sender, CurrentRowChangedEventArgs e);
+
+    public class CurrentRowChangedEventArgs : EventArgs
+    {
+        public CurrentRowChangedEventArgs(GridViewRowInfo currentRow, GridViewRowInfo oldRow)
+        {
+            CurrentRow = currentRow;
+            OldRow = oldRow;
+        }
+
+        /// <summary>The row that is current now, or null.</summary>
+        public GridViewRowInfo CurrentRow { get; private set; }
+
+        public GridViewRowInfo OldRow { get; private set; }
+    }
+
+    public delegate void GridViewCollectionChangedEventHandler(object sender, GridViewCollectionChangedEventArgs e);
+
+    /// <summary>A collection of the grid changed; for SortChanged, the order of its rows.</summary>
+    public class GridViewCollectionChangedEventArgs : EventArgs
+    {
+    }
+
+    public delegate void RowFormattingEventHandler(object sender, RowFormattingEventArgs e);
+
+    public class RowFormattingEventArgs : EventArgs
+    {
+        public RowFormattingEventArgs(GridRowElement rowElement)
+        {
+            RowElement = rowElement;
+        }
+
+        public GridRowElement RowElement { get; private set; }
+    }
+
+    public delegate void ContextMenuOpeningEventHandler(object sender, ContextMenuOpeningEventArgs e);
+
+    /// <summary>A context menu is about to open: ContextMenu is the menu to show (null shows none); Cancel shows none.</summary>
+    public class ContextMenuOpeningEventArgs : CancelEventArgs
+    {
+        public ContextMenuOpeningEventArgs(RadDropDownMenu contextMenu)
+        {
+            ContextMenu = contextMenu;
+        }
+
+        public RadDropDownMenu ContextMenu { get; set; }
     }
 }

@@ -53,3 +53,8 @@ namespace Telerik.WinControls.UI.Enumerations
 {
     internal static class NamespacePlaceholder { }
 }
+
+namespace Telerik.WinControls.UI.Events
+{
+    internal static class NamespacePlaceholder { }
+}

@@ -211,6 +211,175 @@ namespace Telerik.WinControls
         public bool ApplyShapeToControl { get; set; }
 
         public RadAutoSizeMode AutoSizeMode { get; set; }
+
+        /// <summary>The shape the control is clipped to; kept, not applied.</summary>
+        public ElementShape Shape { get; set; }
+    }
+
+    /// <summary>The outline of an element or control; kept, not drawn.</summary>
+    public abstract class ElementShape
+    {
+    }
+
+    /// <summary>A rectangle with rounded corners of the given radius.</summary>
+    public class RoundRectShape : ElementShape
+    {
+        public RoundRectShape(int radius)
+        {
+            Radius = radius;
+        }
+
+        public int Radius { get; private set; }
+    }
+
+    /// <summary>
+    /// An element the user sees and uses: a ribbon button, a label, a text box. Where a container
+    /// shows items (the ribbon, the status strip), each item is shown by one ToolStripItem, its
+    /// view, which mirrors the item's text, image, enabled state and visibility as they change and
+    /// hands its clicks back to the item. An item that is disabled, or not visible, or inside a
+    /// container item that is, does not take clicks.
+    /// </summary>
+    public class RadItem : VisualElement
+    {
+        private string name;
+        private string text = "";
+        private Image image;
+        private bool enabled = true;
+        private ToolStripItem view;
+
+        public RadItem()
+        {
+        }
+
+        /// <param name="owner">The control whose BackColor this item shows (see VisualElement).</param>
+        protected RadItem(Control owner) : base(owner)
+        {
+        }
+
+        public string Name
+        {
+            get { return name; }
+            set
+            {
+                name = value;
+                OnItemChanged();
+            }
+        }
+
+        public object Tag { get; set; }
+
+        public virtual string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value ?? "";
+                OnItemChanged();
+            }
+        }
+
+        public Image Image
+        {
+            get { return image; }
+            set
+            {
+                image = value;
+                OnItemChanged();
+            }
+        }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                if (enabled == value) return;
+                enabled = value;
+                OnItemChanged();
+            }
+        }
+
+        public event EventHandler Click;
+
+        /// <summary>Raised after any property the item's view mirrors has changed.</summary>
+        internal event EventHandler ItemChanged;
+
+        /// <summary>Clicks the item, as the user would: nothing happens when it does not take clicks.</summary>
+        public void PerformClick()
+        {
+            if (TakesClicks)
+                OnClick(EventArgs.Empty);
+        }
+
+        protected virtual void OnClick(EventArgs e)
+        {
+            Click?.Invoke(this, e);
+        }
+
+        /// <summary>Enabled and visible, and so is every item it sits in.</summary>
+        internal bool TakesClicks
+        {
+            get
+            {
+                if (!enabled || Visibility != ElementVisibility.Visible) return false;
+                RadItem parent = Parent as RadItem;
+                return parent == null || parent.TakesClicks;
+            }
+        }
+
+        /// <summary>The ToolStripItem that shows the item, made on first use.</summary>
+        internal ToolStripItem GetView()
+        {
+            if (view == null)
+            {
+                view = CreateView();
+                UpdateView(view);
+            }
+            return view;
+        }
+
+        /// <summary>Makes the item's view; a plain item shows as a label.</summary>
+        internal virtual ToolStripItem CreateView()
+        {
+            return new ToolStripLabel();
+        }
+
+        /// <summary>Copies the item's state to its view.</summary>
+        internal virtual void UpdateView(ToolStripItem itemView)
+        {
+            itemView.Name = Name;
+            itemView.Text = Text;
+            itemView.Image = image;
+            itemView.ImageScaling = ToolStripItemImageScaling.None;
+            itemView.AutoToolTip = false;
+            itemView.Enabled = enabled;
+            ShowAvailability(itemView);
+        }
+
+        /// <summary>Shows or hides the view as the item's Visibility says and has its strip laid out again.</summary>
+        internal void ShowAvailability(ToolStripItem itemView)
+        {
+            bool available = Visibility == ElementVisibility.Visible;
+            if (itemView.Available == available) return;
+            itemView.Available = available;
+            ToolStrip strip = itemView.Owner;
+            if (strip != null)
+                strip.PerformLayout();
+        }
+
+        /// <summary>Shows the item's current state in its view and tells the containers.</summary>
+        protected void OnItemChanged()
+        {
+            if (view != null)
+                UpdateView(view);
+            ItemChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnVisibilityChanged()
+        {
+            base.OnVisibilityChanged();
+            OnItemChanged();
+        }
     }
 
     /// <summary>Holds the embedded message-box icons, which aqMessageBox loads from this class's assembly.</summary>

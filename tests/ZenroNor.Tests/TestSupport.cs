@@ -98,22 +98,34 @@ namespace ZenroNor.Tests
         }
     }
 
-    /// <summary>Answers a file dialog as a user would: types the path into its file name box and clicks its button.</summary>
+    /// <summary>
+    /// Answers a file dialog as a user would: types the path into its file name box and clicks its button. A folder
+    /// dialog gets the folder chosen and its OK button clicked.
+    /// </summary>
     internal sealed class FileDialogAnswerer : IDisposable
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly Timer timer = new Timer();
 
-        public FileDialogAnswerer(FileDialog dialog, string path)
+        public FileDialogAnswerer(CommonDialog dialog, string path)
         {
+            Type type = dialog is FileDialog ? typeof(FileDialog) : dialog.GetType();
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
-                Form form = (Form)typeof(FileDialog).GetField("form", Private).GetValue(dialog);
+                Form form = (Form)(type.GetField("form", Private) ?? typeof(CommonDialog).GetField("form", Private)).GetValue(dialog);
                 if (form == null || !form.Visible) return;
                 timer.Stop();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
+                if (dialog is FileDialog)
+                {
+                    ((ComboBox)type.GetField("fileNameComboBox", Private).GetValue(dialog)).Text = path;
+                    ((Button)type.GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
+                }
+                else
+                {
+                    type.GetField("selectedPath", Private).SetValue(dialog, path);
+                    ((Button)type.GetField("okButton", Private).GetValue(dialog)).PerformClick();
+                }
             };
             timer.Start();
         }

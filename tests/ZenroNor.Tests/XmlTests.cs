@@ -13,10 +13,10 @@ namespace ZenroNor.Tests
     public class XmlTests
     {
         private static readonly Type Reader = typeof(Licensing).Assembly.GetType("ZenroNor.XMLReader");
-        private static readonly Type Writer = typeof(Licensing).Assembly.GetType("ZenroNor.XMLWriter");
+        internal static readonly Type Writer = typeof(Licensing).Assembly.GetType("ZenroNor.XMLWriter");
         private static readonly Type Ftp = typeof(Licensing).Assembly.GetType("ZenroNor.FTPReader");
 
-        private static object Call(object target, string method, params object[] arguments)
+        internal static object Call(object target, string method, params object[] arguments)
         {
             try
             {
