@@ -96,8 +96,12 @@ namespace SqlServerStandIn
             if (first == "USE")
             {
                 currentDatabase = words[1].Name;
-                return null;
+                // A statement may follow in the same batch with no semicolon between.
+                List<Token> rest = statement.Skip(statement.IndexOf(words[1]) + 1).SkipWhile(t => t.Kind == TokenKind.Space).ToList();
+                return rest.Count == 0 ? null : Run(rest, parameters, ref currentDatabase);
             }
+            StatementResult maintenance = Maintain(statement, words, parameters, ref currentDatabase);
+            if (maintenance != null) return maintenance;
             if (first == "CREATE" && words.Count > 1 && words[1].Is("TABLE"))
             {
                 foreach (string sql in CreateTable(statement))

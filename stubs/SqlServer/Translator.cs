@@ -352,7 +352,13 @@ namespace SqlServerStandIn
             if (identity == null) yield break;
             yield return "CREATE TABLE IF NOT EXISTS __identity (name TEXT PRIMARY KEY, seed INTEGER, step INTEGER)";
             yield return "INSERT OR REPLACE INTO __identity VALUES ('" + table + "', " + (seed - increment) + ", " + increment + ")";
-            yield return "CREATE TRIGGER [" + table + "_" + identity + "_identity] AFTER INSERT ON [" + table + "] FOR EACH ROW WHEN NEW.[" + identity + "] IS NULL BEGIN "
+            yield return IdentityTrigger(table, identity);
+        }
+
+        /// <summary>Numbers the identity column of each row inserted without it; the trigger's name gives the column.</summary>
+        private static string IdentityTrigger(string table, string identity)
+        {
+            return "CREATE TRIGGER [" + table + "_" + identity + "_identity] AFTER INSERT ON [" + table + "] FOR EACH ROW WHEN NEW.[" + identity + "] IS NULL BEGIN "
                 + "UPDATE __identity SET seed = seed + step WHERE name = '" + table + "'; "
                 + "UPDATE [" + table + "] SET [" + identity + "] = (SELECT seed FROM __identity WHERE name = '" + table + "') WHERE rowid = NEW.rowid; END";
         }

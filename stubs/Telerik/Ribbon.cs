@@ -534,6 +534,20 @@ namespace Telerik.WinControls.UI
         }
 
         public RadApplicationMenuButtonElement ApplicationButtonElement { get { return applicationButtonElement; } }
+
+        internal Control Owner;
+        private bool expanded = true;
+
+        /// <summary>Whether the selected tab's groups show under the header row; a collapsed ribbon shows its header row alone.</summary>
+        public bool Expanded
+        {
+            get { return expanded; }
+            set
+            {
+                expanded = value;
+                if (Owner != null) Owner.PerformLayout();
+            }
+        }
     }
 
     /// <summary>The application button, at the left of the header row, which opens the application menu; its Text and Image are the button's.</summary>
@@ -608,6 +622,7 @@ namespace Telerik.WinControls.UI
             applicationButton.DropDown.Opening += ApplicationMenuOpening;
             ribbonBarElement = new RadRibbonBarElement(applicationButton);
             ribbonBarElement.Parent = rootElement;
+            ribbonBarElement.Owner = this;
             rootElement.Children.Add(ribbonBarElement);
 
             header = new RibbonStrip(true);
@@ -726,6 +741,8 @@ namespace Telerik.WinControls.UI
             int contentHeight = 0;
             foreach (RibbonTab tab in commandTabs)
                 contentHeight = Math.Max(contentHeight, tab.GetPanel().GetPreferredSize(Size.Empty).Height);
+            if (!ribbonBarElement.Expanded)
+                contentHeight = 0;
             if (shownPanel != null)
                 shownPanel.SetBounds(0, headerHeight, ClientSize.Width, contentHeight);
             int height = headerHeight + contentHeight + (Height - ClientSize.Height);
