@@ -16,7 +16,7 @@ namespace ZenroNor.Tests
         public static System.Collections.Generic.IEnumerable<object[]> Markets { get { return MarketNames.Select(m => new object[] { m }); } }
 
         /// <summary>A quote whose aircraft carries the model for every market, each market having quoted it once before.</summary>
-        private static Guid StoreQuote(string lastName, string model)
+        internal static Guid StoreQuote(string lastName, string model)
         {
             Guid guid = XmlTests.StoreQuote(lastName);
             var dataSet = XmlTests.Load(guid);
@@ -34,7 +34,7 @@ namespace ZenroNor.Tests
             return guid;
         }
 
-        private static RegistryScope SqlServerDatabase()
+        internal static RegistryScope SqlServerDatabase()
         {
             var scope = new RegistryScope("Database", "Credentials");
             using (var rk = RegistryScope.Open("Database"))
@@ -174,31 +174,6 @@ namespace ZenroNor.Tests
             string file = Path.GetTempFileName();
             File.WriteAllText(file, xml);
             return file;
-        }
-
-        [Theory]
-        [MemberData(nameof(Markets))]
-        public void AnAcceptedAnswerPutsTheNewQuoteFirstAndSavesTheQuote(string market)
-        {
-            Guid guid = StoreQuote("Accepted", "182T Skylane");
-            try
-            {
-                using (SqlServerDatabase())
-                using (var form = new FrmQuoteSubmitWeb(guid))
-                {
-                    Call(SubmissionOf(form, market), "ParseResult", Answer(market, true));
-                    Assert.Equal("Completed", Ui.Field<RadLabel>(form, "radLabel" + market + "Status").Text);
-                }
-
-                var quote = XmlTests.Load(guid).Quotes[0];
-                Assert.Equal("NEW-2,OLD-1", quote[market + "QuoteNumbers"]);
-                Assert.Equal("https://quotes.example/new-2,https://quotes.example/old-1", quote[market + "QuoteURLs"]);
-                Assert.Equal(DateTime.Today, ((DateTime)quote[market + "QuoteDate"]).Date);
-            }
-            finally
-            {
-                XmlTests.Delete(guid);
-            }
         }
 
         [Theory]
