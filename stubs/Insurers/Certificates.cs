@@ -21,7 +21,7 @@ namespace InsurerStandIn
                 Directory.CreateDirectory(folder);
                 using (RSA key = RSA.Create(2048))
                 {
-                    CertificateRequest request = new CertificateRequest("CN=PeltaRo insurers stand-in CA", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                    CertificateRequest request = new CertificateRequest("CN=PeltaRo insurers stand-in CA " + Guid.NewGuid().ToString("N").Substring(0, 8), key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
                     request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
                     request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, true));
                     request.CertificateExtensions.Add(new X509SubjectKeyIdentifierExtension(request.PublicKey, false));

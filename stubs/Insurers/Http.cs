@@ -87,14 +87,18 @@ namespace InsurerStandIn
         }
     }
 
-    /// <summary>The hosts the stand-in answers for; any other host gets the answer a proxy gives for a host it can't reach.</summary>
+    /// <summary>
+    /// The hosts the stand-in answers for; any other host gets the answer a proxy gives for a host it can't reach.
+    /// A host may have several handlers (a market's submission service and its portal): a 404 from one lets the next answer.
+    /// </summary>
     public static class Sites
     {
-        private static readonly Dictionary<string, Func<HttpRequest, HttpResponse>> handlers = new Dictionary<string, Func<HttpRequest, HttpResponse>>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, List<Func<HttpRequest, HttpResponse>>> handlers = new Dictionary<string, List<Func<HttpRequest, HttpResponse>>>(StringComparer.OrdinalIgnoreCase);
 
         public static void Add(string host, Func<HttpRequest, HttpResponse> handler)
         {
-            handlers[host] = handler;
+            if (!handlers.ContainsKey(host)) handlers[host] = new List<Func<HttpRequest, HttpResponse>>();
+            handlers[host].Add(handler);
         }
 
         public static bool Serves(string host)
@@ -106,7 +110,13 @@ namespace InsurerStandIn
         {
             if (request.Path.StartsWith(Quotes.PathPrefix, StringComparison.OrdinalIgnoreCase))
                 return Quotes.Page(request);
-            return handlers[request.Host](request);
+            HttpResponse response = null;
+            foreach (Func<HttpRequest, HttpResponse> handler in handlers[request.Host])
+            {
+                response = handler(request);
+                if (response.Status != 404) break;
+            }
+            return response;
         }
     }
 
