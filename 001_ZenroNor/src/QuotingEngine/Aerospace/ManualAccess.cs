@@ -124,6 +124,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 
 				// Close the stream
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception e)
 			{
@@ -171,6 +172,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 
 				// Close the stream
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception e)
 			{

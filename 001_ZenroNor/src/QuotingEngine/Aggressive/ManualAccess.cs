@@ -83,6 +83,7 @@ namespace ZenroNor.QuotingEngine.Aggressive
 				} while (bytesRead > 0);
 
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception exc)
 			{
@@ -118,6 +119,7 @@ namespace ZenroNor.QuotingEngine.Aggressive
 				} while (bytesRead > 0);
 
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception exc)
 			{

@@ -144,6 +144,7 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 
                 // Close the local output stream
                 output.Close();
+                webResponse.Close();
             }
             catch (Exception err)
             {
@@ -194,6 +195,7 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 
                 // Close the output stream
                 output.Close();
+                webResponse.Close();
             }
             catch (Exception err)
             {

@@ -106,6 +106,7 @@ namespace ZenroNor.QuotingEngine.EvteTec
                 while (num > 0);
 
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception err)
             {
@@ -144,6 +145,7 @@ namespace ZenroNor.QuotingEngine.EvteTec
                 while (num > 0);
 
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception err)
             {

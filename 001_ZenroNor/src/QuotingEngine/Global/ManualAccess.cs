@@ -98,6 +98,7 @@ namespace ZenroNor.QuotingEngine.Global
                 while (num > 0);
 
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception err)
             {
@@ -140,6 +141,7 @@ namespace ZenroNor.QuotingEngine.Global
                 while (num > 0);
 
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception err)
             {

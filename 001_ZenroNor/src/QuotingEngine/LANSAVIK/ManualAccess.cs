@@ -267,6 +267,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 }
                 while (count > 0);
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception exception)
             {
@@ -328,6 +329,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 }
                 while (count > 0);
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception exception)
             {

@@ -137,6 +137,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 }
                 while (bytesRead > 0);
                 responseFile.Close();
+                response.Close();
             }
             catch (Exception ex)
             {
@@ -171,6 +172,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 }
                 while (bytesRead > 0);
                 responseFile.Close();
+                response.Close();
             }
             catch (Exception ex)
             {

@@ -82,6 +82,7 @@ namespace ZenroNor.QuotingEngine.LANVORA
 				} while (bytesRead > 0);
 
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception exc)
 			{
@@ -116,6 +117,7 @@ namespace ZenroNor.QuotingEngine.LANVORA
 				} while (bytesRead > 0);
 
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception exc)
 			{

@@ -109,6 +109,7 @@ namespace ZenroNor.QuotingEngine.London
 				while (read > 0);
 
 				htmlFile.Close();
+				response.Close();
 			}
 			catch (Exception ex)
 			{
@@ -147,6 +148,7 @@ namespace ZenroNor.QuotingEngine.London
 				while (read > 0);
 
 				htmlFile.Close();
+				response.Close();
 			}
 			catch (Exception ex)
 			{

@@ -113,6 +113,7 @@ namespace ZenroNor.QuotingEngine.Menger
 
 				// Close the stream
 				fileStream.Close();
+				response.Close();
 			}
 			catch (Exception e)
 			{

@@ -213,6 +213,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 }
                 while (count > 0);
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception exception)
             {
@@ -272,6 +273,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 }
                 while (count > 0);
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception exception)
             {

@@ -150,6 +150,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                     fs.Write(buffer, 0, b);
                 } while (b > 0);
                 fs.Close();
+                response.Close();
             }
             catch (Exception ex)
             {
@@ -181,6 +182,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                     fs.Write(buffer, 0, b);
                 } while (b > 0);
                 fs.Close();
+                response.Close();
             }
             catch (Exception ex)
             {

@@ -133,6 +133,7 @@ namespace ZenroNor.QuotingEngine.Starr
 
                 // Close the local output stream
                 output.Close();
+                webResponse.Close();
             }
             catch (Exception err)
             {
@@ -182,6 +183,7 @@ namespace ZenroNor.QuotingEngine.Starr
 
                 // Close the output stream
                 output.Close();
+                webResponse.Close();
             }
             catch (Exception err)
             {

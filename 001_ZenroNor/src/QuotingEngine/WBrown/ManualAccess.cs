@@ -104,6 +104,7 @@ namespace ZenroNor.QuotingEngine.WBrown
                     for (int bytesRead = dataStream.Read(buffer, 0, buffer.Length); bytesRead > 0; bytesRead = dataStream.Read(buffer, 0, buffer.Length))
                         fileStream.Write(buffer, 0, bytesRead);
                     fileStream.Close();
+                    response.Close();
                 }
             }
             catch (Exception ex)
@@ -141,6 +142,7 @@ namespace ZenroNor.QuotingEngine.WBrown
                 for (int bytesRead = dataStream.Read(buffer, 0, buffer.Length); bytesRead > 0; bytesRead = dataStream.Read(buffer, 0, buffer.Length))
                     fileStream.Write(buffer, 0, bytesRead);
                 fileStream.Close();
+                response.Close();
             }
             catch (Exception ex)
             {
