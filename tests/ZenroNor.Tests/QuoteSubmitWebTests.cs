@@ -143,32 +143,26 @@ namespace ZenroNor.Tests
             }
         }
 
-        /// <summary>The market's answer as ParseResult takes it: a file in the market's format, or EvteTec's reply object.</summary>
-        private static object Answer(string market, bool accepted)
+        /// <summary>The market's validation-error answer as ParseResult takes it: a file in the market's format, or EvteTec's reply object.</summary>
+        private static object Refusal(string market)
         {
-            string number = accepted ? "NEW-2" : "";
-            string url = accepted ? "https://quotes.example/new-2" : "";
-            string error = accepted ? "" : "The hull value is above the market's limit.";
+            const string error = "The hull value is above the market's limit.";
             string xml;
             switch (market)
             {
                 case "EvteTec":
-                    return new EvteTecQuotingService.getQuoteResponse { qtNo = number, link = url, appNo = accepted ? "7" : "-1", msg = error };
+                    return new EvteTecQuotingService.getQuoteResponse { qtNo = "", link = "", appNo = "-1", msg = error };
                 case "CALDELOR":
-                    xml = accepted ? string.Format("<quoteResponse><quoteNumber>{0}</quoteNumber><quoteUrl>{1}</quoteUrl></quoteResponse>", number, url)
-                        : string.Format("<quoteResponse><error><message>{0}</message></error></quoteResponse>", error);
+                    xml = string.Format("<quoteResponse><error><message>{0}</message></error></quoteResponse>", error);
                     break;
                 case "LANSAVIK":
-                    xml = string.Format("<PeltaRoResponse><QuoteUrl>{0}</QuoteUrl><QuoteNumber>{1}</QuoteNumber><ValidationErrors>{2}</ValidationErrors><Warnings /></PeltaRoResponse>",
-                        url, number, accepted ? "" : "<Message>" + error + "</Message>");
+                    xml = string.Format("<PeltaRoResponse><QuoteUrl></QuoteUrl><QuoteNumber></QuoteNumber><ValidationErrors><Message>{0}</Message></ValidationErrors><Warnings /></PeltaRoResponse>", error);
                     break;
                 case "Phoenix":
-                    xml = accepted ? string.Format("<QuoteResponse><QuoteNumber>{0}</QuoteNumber><QuotePdfLink>{1}</QuotePdfLink></QuoteResponse>", number, url)
-                        : string.Format("<QuoteResponse><ErrorMessage>{0}</ErrorMessage></QuoteResponse>", error);
+                    xml = string.Format("<QuoteResponse><ErrorMessage>{0}</ErrorMessage></QuoteResponse>", error);
                     break;
                 default:
-                    xml = accepted ? string.Format("<Result><ControlNumber>{0}</ControlNumber><QuoteUrl>{1}</QuoteUrl></Result>", number, url)
-                        : string.Format("<Result><ValidationErrors><Message>{0}</Message></ValidationErrors></Result>", error);
+                    xml = string.Format("<Result><ValidationErrors><Message>{0}</Message></ValidationErrors></Result>", error);
                     break;
             }
             string file = Path.GetTempFileName();
@@ -186,7 +180,7 @@ namespace ZenroNor.Tests
                 using (SqlServerDatabase())
                 using (var form = new FrmQuoteSubmitWeb(guid))
                 {
-                    Call(SubmissionOf(form, market), "ParseResult", Answer(market, false));
+                    Call(SubmissionOf(form, market), "ParseResult", Refusal(market));
                     Assert.Equal("Failed", Ui.Field<RadLabel>(form, "radLabel" + market + "Status").Text);
                     Assert.Contains("above the market's limit", Ui.Field<RadTextBox>(form, "radTextBox" + market + "Comments").Text);
                 }
