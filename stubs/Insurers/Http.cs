@@ -80,6 +80,14 @@ namespace InsurerStandIn
             return response;
         }
 
+        /// <summary>A 302 to the location, with the short page a server sends beside it.</summary>
+        public static HttpResponse Redirect(string location)
+        {
+            HttpResponse response = Html("<html><head><title>Object moved</title></head><body><h2>Object moved to <a href=\"" + WebUtility.HtmlEncode(location) + "\">here</a>.</h2></body></html>");
+            response.Status = 302;
+            return response.With("Location", location);
+        }
+
         public HttpResponse With(string header, string value)
         {
             Headers.Add(new KeyValuePair<string, string>(header, value));

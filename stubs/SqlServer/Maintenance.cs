@@ -63,11 +63,11 @@ namespace SqlServerStandIn
 
             // INSERT INTO T SELECT ... with no column list: as in SQL Server, the values go to the columns
             // other than T's IDENTITY column, in order.
-            if (words[0].Is("INSERT") && words[1].Is("INTO") && words.Count > 3 && !words[3].Is("(") && IdentityColumn(words[2].Name) != null)
+            string insertIdentity = words[0].Is("INSERT") && words[1].Is("INTO") && words.Count > 3 && !words[3].Is("(") ? IdentityColumn(words[2].Name) : null;
+            if (insertIdentity != null)
             {
-                string identity = IdentityColumn(words[2].Name);
                 List<Token> columns = new List<Token> { new Token { Kind = TokenKind.Symbol, Text = "(" } };
-                foreach (string column in Columns(words[2].Name).Where(c => !c.Equals(identity, StringComparison.OrdinalIgnoreCase)))
+                foreach (string column in Columns(words[2].Name).Where(c => !c.Equals(insertIdentity, StringComparison.OrdinalIgnoreCase)))
                 {
                     if (columns.Count > 1) columns.Add(new Token { Kind = TokenKind.Symbol, Text = "," });
                     columns.Add(new Token { Kind = TokenKind.Quoted, Text = "[" + column + "]" });

@@ -30,7 +30,7 @@ namespace InsurerStandIn.Markets
         {
             string path = request.Path.ToLowerInvariant();
             if (path == "/" || path == "/default.aspx")
-                return Redirect(Login);
+                return HttpResponse.Redirect(Login);
             if (path == Login && request.Method == "GET")
                 return LoginPage(request, "");
             if (path == Login && request.Method == "POST")
@@ -39,7 +39,7 @@ namespace InsurerStandIn.Markets
             {
                 string user = User(request);
                 if (user == null)
-                    return Redirect(Login);
+                    return HttpResponse.Redirect(Login);
                 return HttpResponse.Html("<html><head><title>Aerospace Insurance Managers - Producers</title></head><body>" +
                     "<form name=\"aspnetForm\" method=\"post\" action=\"producers.aspx\" id=\"aspnetForm\">" +
                     "<h1>Producers</h1><p>Signed in as " + WebUtility.HtmlEncode(user) + "</p>" +
@@ -80,7 +80,7 @@ namespace InsurerStandIn.Markets
 
             string token = Guid.NewGuid().ToString("N");
             lock (users) users[token] = user ?? "";
-            return Redirect(Home).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
+            return HttpResponse.Redirect(Home).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
         }
 
         private static string User(HttpRequest request)
@@ -96,13 +96,6 @@ namespace InsurerStandIn.Markets
         {
             using (SHA256 sha = SHA256.Create())
                 return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes("aerospace:" + field + ":" + session)));
-        }
-
-        private static HttpResponse Redirect(string location)
-        {
-            HttpResponse response = HttpResponse.Html("<html><head><title>Object moved</title></head><body><h2>Object moved to <a href=\"" + WebUtility.HtmlEncode(location) + "\">here</a>.</h2></body></html>");
-            response.Status = 302;
-            return response.With("Location", location);
         }
     }
 }

@@ -58,9 +58,7 @@ namespace InsurerStandIn.Markets
                     return Invalid();
                 }
                 lock (users) users[session] = user;
-                HttpResponse redirect = HttpResponse.Html("");
-                redirect.Status = 302;
-                return redirect.With("Location", "https://" + Host + Home);
+                return HttpResponse.Redirect("https://" + Host + Home);
             }
             if (request.Path == Home && request.Method == "GET")
             {

@@ -35,7 +35,7 @@ namespace InsurerStandIn.Markets
             {
                 string user = User(request);
                 if (user == null)
-                    return Redirect("/Logon/Logon.aspx?ReturnUrl=" + WebUtility.UrlEncode(Home));
+                    return HttpResponse.Redirect("https://" + Host + "/Logon/Logon.aspx?ReturnUrl=" + WebUtility.UrlEncode(Home));
                 return HttpResponse.Html("<html><head><title>usau.com | Home</title></head><body>" +
                     "<h1>Welcome, " + WebUtility.HtmlEncode(user) + "</h1>" +
                     "<p><a href=\"/main/home.aspx\">Home</a> | <a href=\"/Logon/Logon.aspx\">Log off</a></p></body></html>");
@@ -75,7 +75,7 @@ namespace InsurerStandIn.Markets
             lock (users) users[token] = user;
             string returnUrl;
             if (!request.QueryFields.TryGetValue("ReturnUrl", out returnUrl) || !returnUrl.StartsWith("/")) returnUrl = Home;
-            return Redirect(returnUrl).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
+            return HttpResponse.Redirect("https://" + Host + returnUrl).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
         }
 
         private static string User(HttpRequest request)
@@ -88,13 +88,6 @@ namespace InsurerStandIn.Markets
         private static string ViewState(string session)
         {
             return Convert.ToBase64String(Encoding.UTF8.GetBytes("Logon.aspx|" + session));
-        }
-
-        private static HttpResponse Redirect(string location)
-        {
-            HttpResponse response = HttpResponse.Html("<html><body>Object moved to <a href=\"" + WebUtility.HtmlEncode(location) + "\">here</a>.</body></html>");
-            response.Status = 302;
-            return response.With("Location", "https://" + Host + location);
         }
     }
 }

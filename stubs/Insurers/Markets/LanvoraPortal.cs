@@ -71,11 +71,7 @@ namespace InsurerStandIn.Markets
                 return HttpResponse.Error(404, "Not Found");
 
             if (session == null || session.User == null)
-            {
-                HttpResponse redirect = Page("Object moved", "<a href=\"http://" + Host + "/\">Log in</a>");
-                redirect.Status = 302;
-                return redirect.With("Location", "http://" + Host + "/");
-            }
+                return HttpResponse.Redirect("http://" + Host + "/");
             if (path == "/lanvoraadmin.asp")
                 return Page("eLAD Administration",
                     "<p>Logged in as " + WebUtility.HtmlEncode(session.User) + (session.Program == "" ? "" : ", program " + WebUtility.HtmlEncode(session.Program)) + "</p>" +

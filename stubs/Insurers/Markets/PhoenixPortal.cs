@@ -33,7 +33,7 @@ namespace InsurerStandIn.Markets
             if (path == "/" || path == "/3gols/pam/" || (path == "/3gols/pam/login.aspx" && request.Method == "GET"))
             {
                 if (path != "/3gols/pam/login.aspx")
-                    return Redirect(Folder + "Login.aspx?ReturnUrl=%2f3gols%2fpam%2fDefault.aspx");
+                    return HttpResponse.Redirect(Folder + "Login.aspx?ReturnUrl=%2f3gols%2fpam%2fDefault.aspx");
                 return LoginPage(request, "", false);
             }
             if (path == "/3gols/pam/login.aspx" && request.Method == "POST")
@@ -42,7 +42,7 @@ namespace InsurerStandIn.Markets
             {
                 string user = User(request);
                 if (user == null)
-                    return Redirect(Folder + "Login.aspx?ReturnUrl=%2f3gols%2fpam%2fDefault.aspx");
+                    return HttpResponse.Redirect(Folder + "Login.aspx?ReturnUrl=%2f3gols%2fpam%2fDefault.aspx");
                 return HttpResponse.Html("<html><head><title>Phoenix Aviation Managers - Producer Portal</title></head><body>" +
                     "<form name=\"form1\" method=\"post\" action=\"Default.aspx\" id=\"form1\">" +
                     "<h1>Welcome, " + WebUtility.HtmlEncode(user) + "</h1>" +
@@ -90,7 +90,7 @@ namespace InsurerStandIn.Markets
             string caller;
             if (!request.QueryFields.TryGetValue("Caller", out caller) || caller == "" || caller.Contains("/") || caller.Contains(":"))
                 caller = "Default.aspx";
-            return Redirect(Folder + caller).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
+            return HttpResponse.Redirect(Folder + caller).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
         }
 
         private static string User(HttpRequest request)
@@ -106,13 +106,6 @@ namespace InsurerStandIn.Markets
         {
             using (SHA256 sha = SHA256.Create())
                 return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(field + ":" + session)));
-        }
-
-        private static HttpResponse Redirect(string location)
-        {
-            HttpResponse response = HttpResponse.Html("<html><head><title>Object moved</title></head><body><h2>Object moved to <a href=\"" + WebUtility.HtmlEncode(location) + "\">here</a>.</h2></body></html>");
-            response.Status = 302;
-            return response.With("Location", location);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace InsurerStandIn.Markets
         {
             string path = Regex.Replace(request.Path, "/{2,}", "/").ToLowerInvariant();
             if (path == "/" || path == "/qbus" || path == "/qbus/")
-                return Redirect(Login + "?ReturnUrl=" + WebUtility.UrlEncode(Search));
+                return HttpResponse.Redirect(Login + "?ReturnUrl=" + WebUtility.UrlEncode(Search));
             if (path == Login.ToLowerInvariant() && request.Method == "GET")
                 return LoginPage(request, false);
             if (path == Login.ToLowerInvariant() && request.Method == "POST")
@@ -39,7 +39,7 @@ namespace InsurerStandIn.Markets
             {
                 string user = User(request);
                 if (user == null)
-                    return Redirect(Login + "?ReturnUrl=" + WebUtility.UrlEncode(Search));
+                    return HttpResponse.Redirect(Login + "?ReturnUrl=" + WebUtility.UrlEncode(Search));
                 return HttpResponse.Html("<html><head><title>Search Quotes - Qbus</title></head><body>" +
                     "<p>Signed in as " + WebUtility.HtmlEncode(user) + " | <a href=\"/Qbus/Profile/Logout\">Log out</a></p>" +
                     "<form method=\"get\" action=\"/Qbus/QuoteRequest/Search\"><label>Quote number <input type=\"text\" name=\"ControlNumber\" /></label>" +
@@ -76,7 +76,7 @@ namespace InsurerStandIn.Markets
             lock (users) users[token] = user ?? "";
             if (!request.QueryFields.TryGetValue("ReturnUrl", out returnUrl) || !returnUrl.StartsWith("/") || returnUrl.StartsWith("//"))
                 returnUrl = Search;
-            return Redirect(returnUrl).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
+            return HttpResponse.Redirect(returnUrl).With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
         }
 
         private static string User(HttpRequest request)
@@ -85,13 +85,6 @@ namespace InsurerStandIn.Markets
             if (request.Cookies.TryGetValue(".ASPXAUTH", out token))
                 lock (users) users.TryGetValue(token, out user);
             return user;
-        }
-
-        private static HttpResponse Redirect(string location)
-        {
-            HttpResponse response = HttpResponse.Html("<html><head><title>Object moved</title></head><body><h2>Object moved to <a href=\"" + WebUtility.HtmlEncode(location) + "\">here</a>.</h2></body></html>");
-            response.Status = 302;
-            return response.With("Location", location);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace InsurerStandIn.Markets
         {
             string path = request.Path.ToLowerInvariant();
             if (path == "/" || path == "/sas" || path == "/sas/")
-                return Redirect(Login);
+                return HttpResponse.Redirect(Login);
             if (path == Login && request.Method == "GET")
                 return LoginPage(request);
             if (path == Login && request.Method == "POST")
@@ -40,7 +40,7 @@ namespace InsurerStandIn.Markets
             {
                 string user = User(request);
                 if (user == null)
-                    return Redirect(Login);
+                    return HttpResponse.Redirect(Login);
                 return HttpResponse.Html("<html><head><title>StarrLink - Client Summary</title></head><body>" +
                     "<form name=\"form1\" method=\"post\" action=\"LiteAcHome.aspx?" + WebUtility.HtmlEncode(request.Query) + "\" id=\"form1\">" +
                     "<h1>Client Summary</h1><p>Agent: " + WebUtility.HtmlEncode(user) + "</p>" +
@@ -82,7 +82,7 @@ namespace InsurerStandIn.Markets
 
             string token = Guid.NewGuid().ToString("N");
             lock (users) users[token] = user ?? "";
-            return Redirect(Home + "?m=0&sm=0").With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
+            return HttpResponse.Redirect(Home + "?m=0&sm=0").With("Set-Cookie", ".ASPXAUTH=" + token + "; path=/; HttpOnly");
         }
 
         private static string User(HttpRequest request)
@@ -98,13 +98,6 @@ namespace InsurerStandIn.Markets
         {
             using (SHA256 sha = SHA256.Create())
                 return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(field + ":" + session)));
-        }
-
-        private static HttpResponse Redirect(string location)
-        {
-            HttpResponse response = HttpResponse.Html("<html><head><title>Object moved</title></head><body><h2>Object moved to <a href=\"" + WebUtility.HtmlEncode(location) + "\">here</a>.</h2></body></html>");
-            response.Status = 302;
-            return response.With("Location", location);
         }
     }
 }

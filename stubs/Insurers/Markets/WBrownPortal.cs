@@ -42,11 +42,7 @@ namespace InsurerStandIn.Markets
             string filter;
             request.QueryFields.TryGetValue("filter", out filter);
             if (path == "/")
-            {
-                HttpResponse moved = Page("Object moved", "<h1>Object Moved</h1>This object may be found <a href=\"https://www.wbais.com/default.asp\">here</a>.");
-                moved.Status = 302;
-                return moved.With("Location", "https://www.wbais.com/default.asp");
-            }
+                return HttpResponse.Redirect("https://www.wbais.com/default.asp");
             if (path == "/default.asp")
                 return Page("W. Brown &amp; Associates Insurance Services",
                     "<h1>W. Brown &amp; Associates</h1><p><a href=\"https://www.wbais.com/ws_display.asp?filter=Signin\">Agent sign in</a></p>");
