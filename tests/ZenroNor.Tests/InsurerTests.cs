@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using ZenroNor.PeltaRoServerDataSetTableAdapters;
@@ -29,8 +28,7 @@ namespace ZenroNor.Tests
                 else
                 {
                     // EvteTec's Qualify hides its Submit ("temporarily not accepting new business"); its handler runs as the button would.
-                    object submission = typeof(FrmQuoteSubmitWeb).GetField(market + "Submission", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.IgnoreCase).GetValue(form);
-                    submission.GetType().GetMethod("buttonSubmit_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(submission, new object[] { submit, EventArgs.Empty });
+                    QuoteSubmitWebTests.Call(QuoteSubmitWebTests.SubmissionOf(form, market), "buttonSubmit_Click", submit, EventArgs.Empty);
                 }
                 Ui.WaitFor(() => status.Text == "Completed" || status.Text == "Failed", 60);
                 comments = Ui.Field<RadTextBox>(form, "radTextBox" + market + "Comments").Text;

@@ -49,18 +49,6 @@ namespace ZenroNor.Tests
             return access;
         }
 
-        private static object Call(object access, string method, params object[] arguments)
-        {
-            try
-            {
-                return access.GetType().GetMethod(method).Invoke(access, arguments);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
         /// <summary>Runs the action; gives the titles of the quote views it opened, closed again.</summary>
         private static List<string> Views(Action action)
         {
@@ -99,13 +87,13 @@ namespace ZenroNor.Tests
             using (new RegistryScope("Credentials"))
             using (var boxes = new MessageBoxAnswerer(DialogResult.OK))
             {
-                bool done = (bool)Call(Access(market, "secret"), "LogOn", false);
+                bool done = (bool)QuoteSubmitWebTests.Call(Access(market, "secret"), "LogOn", false);
                 NoMessages(boxes);
                 Assert.True(done);
 
                 // An empty password stops in the program; a blank one reaches the portal, which refuses it.
-                Assert.False((bool)Call(Access(market, ""), "LogOn", false));
-                Assert.False((bool)Call(Access(market, " "), "LogOn", false));
+                Assert.False((bool)QuoteSubmitWebTests.Call(Access(market, ""), "LogOn", false));
+                Assert.False((bool)QuoteSubmitWebTests.Call(Access(market, " "), "LogOn", false));
                 Ui.WaitFor(() => boxes.Messages.Count == 2);
                 Assert.Contains("not configured", boxes.Messages[0]);
                 Assert.Contains("is incorrect", boxes.Messages[1]);
@@ -121,7 +109,7 @@ namespace ZenroNor.Tests
             {
                 object access = Access(market, "secret");
                 bool done = false;
-                var views = Views(() => done = (bool)Call(access, "LogOn", true));
+                var views = Views(() => done = (bool)QuoteSubmitWebTests.Call(access, "LogOn", true));
                 NoMessages(boxes);
                 Assert.True(done);
                 Assert.Equal(window, Assert.Single(views));
@@ -140,7 +128,7 @@ namespace ZenroNor.Tests
                 // LogOn spins on the browser's ReadyState before it shows the window; the timer ends the wait.
                 timer.Tick += (sender, e) => { timer.Stop(); throw new TimeoutException("the browser never completed"); };
                 timer.Start();
-                Assert.Empty(Views(() => Assert.Throws<TimeoutException>(() => Call(access, "LogOn", true))));
+                Assert.Empty(Views(() => Assert.Throws<TimeoutException>(() => QuoteSubmitWebTests.Call(access, "LogOn", true))));
                 NoMessages(boxes);
                 Assert.Contains("VALUE=\"Loggedin\"", SavedLogOnPage("Global"));
             }
@@ -158,7 +146,7 @@ namespace ZenroNor.Tests
             {
                 object access = Access(market, "secret");
                 string title = market == "EvteTec" ? "Britt/Paulk" : market;
-                var views = Views(() => Call(access, "RecallQuote", number, url));
+                var views = Views(() => QuoteSubmitWebTests.Call(access, "RecallQuote", number, url));
                 NoMessages(boxes);
                 Assert.Equal("  " + title + " Quote " + number, Assert.Single(views));
             }
@@ -176,7 +164,7 @@ namespace ZenroNor.Tests
             using (var boxes = new MessageBoxAnswerer(DialogResult.OK))
             {
                 object access = Access(market, "secret");
-                var views = Views(() => Call(access, "RecallQuote", number, link));
+                var views = Views(() => QuoteSubmitWebTests.Call(access, "RecallQuote", number, link));
                 NoMessages(boxes);
                 Assert.Equal("  " + market + " Quote " + number, Assert.Single(views));
                 if (market == "Global")

@@ -51,22 +51,10 @@ namespace ZenroNor.Tests
             return Activator.CreateInstance(type, true);
         }
 
-        private static object Call(object access, string method, params object[] arguments)
-        {
-            try
-            {
-                return access.GetType().GetMethod(method).Invoke(access, arguments);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
         /// <summary>LogOn as the program calls it (LANVORA's takes a program code, "" from the Sites ribbon).</summary>
         private static bool LogOn(object access, bool show)
         {
-            return (bool)(access.GetType().Namespace.EndsWith("LANVORA") ? Call(access, "LogOn", show, "") : Call(access, "LogOn", show));
+            return (bool)(access.GetType().Namespace.EndsWith("LANVORA") ? QuoteSubmitWebTests.Call(access, "LogOn", show, "") : QuoteSubmitWebTests.Call(access, "LogOn", show));
         }
 
         /// <summary>LogOn(false) with the password, which fails; gives the message it shows.</summary>
@@ -83,7 +71,7 @@ namespace ZenroNor.Tests
         }
 
         /// <summary>Runs the action; gives the quote view it opened (closed again): its title and the page its browser shows.</summary>
-        private static Tuple<string, string> View(Action action)
+        internal static Tuple<string, string> View(Action action)
         {
             var before = Application.OpenForms.OfType<FrmQuoteView>().ToList();
             using (var boxes = new MessageBoxAnswerer(DialogResult.OK))
@@ -174,7 +162,7 @@ namespace ZenroNor.Tests
             using (new RegistryScope("Credentials"))
             {
                 object access = Access(market, "secret");
-                var view = View(() => Call(access, "RecallQuote", quote[0], quote[1]));
+                var view = View(() => QuoteSubmitWebTests.Call(access, "RecallQuote", quote[0], quote[1]));
                 Assert.Equal("  " + market + " Quote " + quote[0], view.Item1);
                 Assert.True(view.Item2 == null || view.Item2 == quote[1], view.Item2);
                 using (var client = new WebClient())

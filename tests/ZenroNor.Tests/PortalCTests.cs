@@ -44,31 +44,6 @@ namespace ZenroNor.Tests
             return Activator.CreateInstance(typeof(FrmQuoteView).Assembly.GetType("ZenroNor.QuotingEngine." + market + ".ManualAccess"), true);
         }
 
-        private static object Call(object access, string method, params object[] arguments)
-        {
-            try
-            {
-                return access.GetType().GetMethod(method).Invoke(access, arguments);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
-        /// <summary>
-        /// Runs the action; gives the quote view it opened (closed again): its title and the page its browser shows.
-        /// Mono's WebBrowser has no engine here (Mono.NullBrowser): Navigate does nothing and Url stays null.
-        /// </summary>
-        private static Tuple<string, string> View(Action action)
-        {
-            var before = Application.OpenForms.OfType<FrmQuoteView>().ToList();
-            action();
-            FrmQuoteView view = Assert.Single(Application.OpenForms.OfType<FrmQuoteView>().Except(before));
-            var shown = Tuple.Create(view.Text, view.webBrowser.Url == null ? null : view.webBrowser.Url.ToString());
-            view.Close();
-            return shown;
-        }
 
         /// <summary>Has the market's quoting service (the stand-in's) issue a quote; gives its number and link.</summary>
         private static string[] IssueQuote(string market)
@@ -110,14 +85,14 @@ namespace ZenroNor.Tests
             using (new RegistryScope("Credentials"))
             using (var boxes = new MessageBoxAnswerer(DialogResult.OK))
             {
-                Assert.True((bool)Call(Access(market, userValue, "secret"), "LogOn", false), string.Join("\n", boxes.Messages));
+                Assert.True((bool)QuoteSubmitWebTests.Call(Access(market, userValue, "secret"), "LogOn", false), string.Join("\n", boxes.Messages));
 
                 // An empty password stops in the program; a blank one (a no-break space: Mono's registry drops a plain
                 // space) reaches the portal, which answers with its error.
-                Assert.False((bool)Call(Access(market, userValue, ""), "LogOn", false));
+                Assert.False((bool)QuoteSubmitWebTests.Call(Access(market, userValue, ""), "LogOn", false));
                 Assert.Contains("not configured", Assert.Single(boxes.Messages.Distinct()));
                 boxes.Messages.Clear();
-                Assert.False((bool)Call(Access(market, userValue, "\u00a0"), "LogOn", false));
+                Assert.False((bool)QuoteSubmitWebTests.Call(Access(market, userValue, "\u00a0"), "LogOn", false));
                 Assert.Contains("is incorrect", Assert.Single(boxes.Messages.Distinct()));
             }
         }
@@ -130,7 +105,7 @@ namespace ZenroNor.Tests
             using (var boxes = new MessageBoxAnswerer(DialogResult.OK))
             {
                 object access = Access(market, userValue, "secret");
-                var view = View(() => Assert.True((bool)Call(access, "LogOn", true), string.Join("\n", boxes.Messages)));
+                var view = PortalBTests.View(() => Assert.True((bool)QuoteSubmitWebTests.Call(access, "LogOn", true), string.Join("\n", boxes.Messages)));
                 Assert.Equal(title, view.Item1);
                 Assert.True(view.Item2 == null || view.Item2 == dashboard, view.Item2);
             }
@@ -145,7 +120,7 @@ namespace ZenroNor.Tests
             using (var boxes = new MessageBoxAnswerer(DialogResult.OK))
             {
                 object access = Access(market, userValue, "secret");
-                var view = View(() => Call(access, "RecallQuote", quote[0], quote[1]));
+                var view = PortalBTests.View(() => QuoteSubmitWebTests.Call(access, "RecallQuote", quote[0], quote[1]));
                 Assert.Empty(boxes.Messages);
                 Assert.Equal(string.Format("  {0} Quote {1}", market, quote[0]), view.Item1);
                 Assert.True(view.Item2 == null || view.Item2 == quote[1], view.Item2);

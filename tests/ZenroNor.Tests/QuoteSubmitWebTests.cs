@@ -45,13 +45,13 @@ namespace ZenroNor.Tests
             return scope;
         }
 
-        private static object SubmissionOf(FrmQuoteSubmitWeb form, string market)
+        internal static object SubmissionOf(FrmQuoteSubmitWeb form, string market)
         {
             return typeof(FrmQuoteSubmitWeb).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                 .Single(f => f.Name.Equals(market + "Submission", StringComparison.OrdinalIgnoreCase)).GetValue(form);
         }
 
-        private static object Call(object target, string method, params object[] arguments)
+        internal static object Call(object target, string method, params object[] arguments)
         {
             try
             {
