@@ -404,8 +404,6 @@ namespace Telerik.WinControls
             iconBox.SetBounds(12, 12, 32, 32);
             iconBox.SizeMode = PictureBoxSizeMode.Zoom;
             messageLabel.Location = new Point(56, 12);
-            messageLabel.MaximumSize = new Size(420, 0);
-            messageLabel.AutoSize = true;
             Controls.Add(iconBox);
             Controls.Add(messageLabel);
             ButtonsConfiguration = MessageBoxButtons.OK;
@@ -467,7 +465,9 @@ namespace Telerik.WinControls
 
         private void LayOut()
         {
-            Size text = messageLabel.GetPreferredSize(new Size(420, 0));
+            // The text wraps at 420 pixels; the label takes the wrapped text's size.
+            Size text = TextRenderer.MeasureText(messageLabel.Text, messageLabel.Font, new Size(420, int.MaxValue), TextFormatFlags.WordBreak);
+            messageLabel.Size = text;
             int buttonsWidth = buttons.Count * 88;
             int width = Math.Max(56 + text.Width + 12, buttonsWidth + 24);
             int top = Math.Max(12 + text.Height, 44) + 12;

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -86,6 +88,26 @@ namespace ZenroNor.Tests
                 Assert.Equal(DialogResult.No, result);
                 Assert.Equal("Delete 2 quotes?", answerer.Messages[0]);
             }
+
+            // A long message wraps to the box's width; the box is tall enough for it, with its button below it.
+            string text = "There is a problem with one or more items on this quote. Please reference any tabs marked with a red icon.\r\n\r\nUnable to contact the TelreBex licensing server. Please be sure that your computer is connected.";
+            Rectangle label = Rectangle.Empty, button = Rectangle.Empty;
+            Size client = Size.Empty, wrapped = Size.Empty;
+            using (new MessageBoxAnswerer(message =>
+            {
+                RadMessageBoxForm box = Application.OpenForms.OfType<RadMessageBoxForm>().Single();
+                Label messageLabel = box.Controls.OfType<Label>().Single();
+                label = messageLabel.Bounds;
+                button = box.Controls.OfType<Button>().Single().Bounds;
+                client = box.ClientSize;
+                wrapped = TextRenderer.MeasureText(message, messageLabel.Font, new Size(label.Width, int.MaxValue), TextFormatFlags.WordBreak);
+                return DialogResult.OK;
+            }))
+            {
+                aqMessageBox.Show(null, text, "PeltaRo", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+            }
+            Assert.True(label.Height >= wrapped.Height, label.Height + " < " + wrapped.Height);
+            Assert.True(label.Right <= client.Width && button.Top >= label.Bottom && button.Bottom <= client.Height);
         }
     }
 }
