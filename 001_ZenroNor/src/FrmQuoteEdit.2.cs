@@ -561,6 +561,7 @@ namespace ZenroNor
 			{
 				commandBarToggleButtonPilots1.ToggleState = ToggleState.On;
 			}
+			updatePilotsPageIcon();
 
 			
 			// Liability and Medical are bit masks, and each box reflects one bit on its own, so

@@ -171,7 +171,8 @@ namespace ZenroNor
             foreach (PeltaRoServerDataSet.PilotsRow pilotRow in peltaRoServerDataSet.Pilots)
             {
                 Heading("Pilot " + Name(pilotRow.LastName, pilotRow.FirstName, pilotRow.MiddleInitial));
-                Line("Age", pilotRow.Age > 0 ? pilotRow.Age.ToString() : pilotRow.DateOfBirth.ToString("d"));
+                // As the editor: the stored age, else whole 365.25-day years since the date of birth.
+                Line("Age", (pilotRow.Age > 0 ? pilotRow.Age : (int)((DateTime.Today - pilotRow.DateOfBirth).Days / 365.25)).ToString());
                 Line("Certificate", Name(certificates, pilotRow.Certificate));
                 Line("Hours", string.Format("{0} total, {1} in the last 12 months", pilotRow.HoursTotal, pilotRow.HoursLast12));
                 List<string> ratings = new List<string>();

@@ -238,7 +238,8 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// A button that stays pressed: ToggleState is its CheckState, and ToggleStateChanged is raised
-    /// once for each change. VisibleInStrip is whether the strip shows it (ToolStripItem.Available).
+    /// once for each change. VisibleInStrip is whether the strip shows it (ToolStripItem.Available); setting it
+    /// lays the strip out again, as Mono's Available does so only for an item the strip has already placed.
     /// </summary>
     public class CommandBarToggleButton : ToolStripButton
     {
@@ -260,7 +261,7 @@ namespace Telerik.WinControls.UI
         public bool VisibleInStrip
         {
             get { return Available; }
-            set { Available = value; }
+            set { Available = value; Owner?.PerformLayout(); }
         }
 
         public ToggleState ToggleState
@@ -298,7 +299,7 @@ namespace Telerik.WinControls.UI
         public bool VisibleInStrip
         {
             get { return Available; }
-            set { Available = value; }
+            set { Available = value; Owner?.PerformLayout(); }
         }
 
         public bool VisibleInOverflowMenu { get; set; }

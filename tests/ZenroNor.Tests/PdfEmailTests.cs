@@ -38,6 +38,11 @@ namespace ZenroNor.Tests
         public void SavingFromThePdfDialogWritesThePdfOfTheQuote()
         {
             Guid guid = XmlTests.StoreQuote("Pdfinsured");
+            // The pilot has a date of birth and so no stored age, as the editor saves a picked date.
+            var read = XmlTests.Load(guid);
+            read.Pilots[0].Age = 0;
+            read.Pilots[0].DateOfBirth = DateTime.Today.AddYears(-40).AddDays(-30);
+            DataLayerTests.Connected(new PilotsTableAdapter()).Update(read.Pilots);
             string file = Path.Combine(Path.GetTempPath(), "peltaro-" + Guid.NewGuid().ToString("N") + ".pdf");
             try
             {
@@ -59,6 +64,8 @@ namespace ZenroNor.Tests
                 Assert.Contains("N54321", text);
                 Assert.Contains("$1,000,000 / none", text);
                 Assert.Contains("Renewal, please quote by Friday.", text);
+                // pdftotext gives the pilot's labels, then their values: the age comes first, not the date of birth.
+                Assert.StartsWith("40\n", text.Substring(text.IndexOf("Ratings:\n\n") + 10));
             }
             finally
             {

@@ -41,7 +41,6 @@ namespace ZenroNor.Tests
                 using (var form = new FrmQuoteEdit(Guid.Empty))
                 {
                     form.Show();
-                    guid = form.quoteGUID;
                     F<RadTextBox>(form, "radTextBoxGeneralPrimaryLastName").Text = "Newquote";
                     F<RadTextBox>(form, "radTextBoxGeneralPrimaryFirstName").Text = "Nina";
                     F<RadTextBox>(form, "radTextBoxGeneralPrimaryZipCode").Text = "21701";
@@ -53,7 +52,14 @@ namespace ZenroNor.Tests
                     F<RadDropDownList>(form, "radDropDownListAircraftAirportIdentifier").SelectedValue = 1;
                     F<RadDropDownList>(form, "radDropDownListAircraftStorage").SelectedIndex = 1;
 
+                    // The Pilots page of a new quote shows the red icon until a pilot is added; the pilot's button shows.
+                    var pilotsPage = F<RadPageViewPage>(form, "radPageViewPagePilots");
+                    Assert.Equal((short)2, pilotsPage.Tag);
+                    Assert.NotNull(pilotsPage.Image);
+                    F<RadPageView>(form, "radPageViewQuote").SelectedPage = pilotsPage;
                     F<RadMenuItem>(form, "radMenuItemPilotsAddPrimary").PerformClick();
+                    var pilot1 = F<CommandBarToggleButton>(form, "commandBarToggleButtonPilots1");
+                    Assert.True(pilot1.Visible && !pilot1.Bounds.IsEmpty);
                     F<RadTextBox>(form, "radTextBoxPilotAge").Text = "45";
                     F<RadMaskedEditBox>(form, "radMaskedEditBoxPilotsHoursTotal").Value = 1200;
                     var questions = F<RadPageView>(form, "radPageViewPilotsQuestions");
@@ -62,6 +68,7 @@ namespace ZenroNor.Tests
 
                     F<RadCheckBox>(form, "radCheckBoxCoverageLiability1M0").Checked = true;
                     Save(form);
+                    guid = form.quoteGUID;
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
 
