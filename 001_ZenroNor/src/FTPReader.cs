@@ -5,6 +5,7 @@ using Microsoft.Win32;
 using System.IO;
 using System.Net;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 
 namespace ZenroNor
 {
@@ -53,11 +54,12 @@ namespace ZenroNor
                 request.Proxy = null;
                 request.KeepAlive = false;
                 request.UsePassive = true;
-                // Replace acts on every ".xml" in the name and is case-sensitive, so "Quote.XML"
-                // keeps its name and is listed again, since the listing filter ignores case.
-                request.RenameTo = fileName.Replace(".xml", ".bad");
+                // Replace acts on every ".xml" in the name and ignores case, matching the listing
+                // filter, so "Quote.XML" becomes "Quote.bad".
+                request.RenameTo = Regex.Replace(fileName, "\\.xml", ".bad", RegexOptions.IgnoreCase);
                 response = request.GetResponse();
                 Stream responseStream = response.GetResponseStream();
+                response.Close();
             }
             catch (Exception ex)
             {
@@ -89,6 +91,7 @@ namespace ZenroNor
                 request.UsePassive = true;
                 response = request.GetResponse();
                 Stream responseStream = response.GetResponseStream();
+                response.Close();
             }
             catch (Exception ex)
             {
@@ -156,6 +159,17 @@ namespace ZenroNor
                 eventLog.Source = "PeltaRo";
                 eventLog.WriteEntry(ex.Message, EventLogEntryType.Error, 2001);               
             }
+            finally
+            {
+                if (responseStream != null)
+                {
+                    responseStream.Close();
+                }
+                if (response != null)
+                {
+                    response.Close();
+                }
+            }
             return Guid.Empty;
         } // getFile
 
@@ -205,6 +219,8 @@ namespace ZenroNor
                     // waiting or that the listing failed.
                     fileList = null;
                 }
+                reader.Close();
+                response.Close();
             }
             catch (Exception ex)
             {
