@@ -416,7 +416,7 @@ namespace ZenroNor {
                         else {
                             if ((this.quoteRow.Pilot5 == System.Guid.Empty)) {
                                 this.quoteRow.Pilot5 = System.Guid.NewGuid();
-                                this.peltaRoServerDataSet.Pilots.AddPilotsRow(this.quoteRow.Pilot5, ((short)(insuredID)), lastName, firstName, "", new System.DateTime(1900, 1, 1), 0, 3, false, false, false, false, false, false, false, "", 0, false, false, false, 0, 0, 0, 0, 0, 0, 0, 0, this.quoteRow.Aircraft1, true, 0, 0, this.quoteRow.Aircraft2, false, 0, 0, this.quoteRow.Aircraft3, false, 0, 0, this.quoteRow.Aircraft4, false, 0, 0, 0, false, "", false, false, false, "", false, false, false, false, "", false, "", false, false, false, "", false, false, false, "", false, false, false, false);
+                                this.peltaRoServerDataSet.Pilots.AddPilotsRow(this.quoteRow.Pilot5, ((short)(insuredID)), lastName, firstName, "", new System.DateTime(1900, 1, 1), 0, 3, false, false, false, false, false, false, false, "", 0, false, false, false, 0, 0, 0, 0, 0, 0, 0, 0, this.quoteRow.Aircraft1, true, 0, 0, this.quoteRow.Aircraft2, true, 0, 0, this.quoteRow.Aircraft3, true, 0, 0, this.quoteRow.Aircraft4, true, 0, 0, 0, false, "", false, false, false, "", false, false, false, false, "", false, "", false, false, false, "", false, false, false, "", false, false, false, false);
                                 this.commandBarToggleButtonPilots5.Text = "Unknown";
                                 this.commandBarToggleButtonPilots5.VisibleInStrip = true;
                                 this.commandBarSeparatorPilots5.VisibleInStrip = true;
