@@ -487,6 +487,25 @@ namespace ZenroNor
 
         private void radTextBoxPilotAge_KeyDown(object sender, KeyEventArgs e)
         {
+            // Navigation and modifier keys do not edit the age, so the birth date is kept.
+            switch (e.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Right:
+                case Keys.Up:
+                case Keys.Down:
+                case Keys.Home:
+                case Keys.End:
+                case Keys.PageUp:
+                case Keys.PageDown:
+                case Keys.Tab:
+                case Keys.ShiftKey:
+                case Keys.ControlKey:
+                case Keys.Menu:
+                case Keys.Escape:
+                case Keys.Enter:
+                    return;
+            }
             // Typing an age by hand clears the birth date, so the two fields cannot disagree. The
             // null date returns early in the DOB handler, so the typed age stays.
             radDateTimePickerPilotDOB.SetToNullValue();
