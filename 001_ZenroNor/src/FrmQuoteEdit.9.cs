@@ -271,7 +271,11 @@ namespace ZenroNor
             // The name handler started this change, so only the colour is refreshed here. This
             // avoids the identifier and name handlers driving each other.
             if (this.airportNameChanging) return;
-            if (this.airportLoading) return;
+            if (this.airportLoading)
+            {
+                this.airportIdentifierChanging = false;
+                return;
+            }
 
             this.airportLoading = true;
             Trace.TraceInformation(string.Format("Identifier Change Fired"));
@@ -338,7 +342,11 @@ namespace ZenroNor
             updateAircraftTabIcon();
 
             if (this.airportIdentifierChanging) return;
-            if (this.airportLoading) return;
+            if (this.airportLoading)
+            {
+                this.airportNameChanging = false;
+                return;
+            }
 
             this.airportLoading = true;
             Trace.TraceInformation(Convert.ToString(this.airportsBindingSource.Position));
