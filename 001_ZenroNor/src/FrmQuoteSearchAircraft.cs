@@ -115,7 +115,7 @@ namespace ZenroNor
                     return aircraft.LANVORAModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsLANVORAModelNull())
             {
                 defaultResult = aircraft.LANVORAModel;
             }
@@ -127,7 +127,7 @@ namespace ZenroNor
                     return aircraft.GlobalModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsGlobalModelNull())
             {
                 defaultResult = aircraft.GlobalModel;
             }
@@ -139,7 +139,7 @@ namespace ZenroNor
                     return aircraft.LANSAVIKModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsLANSAVIKModelNull())
             {
                 defaultResult = aircraft.LANSAVIKModel;
             }
@@ -151,7 +151,7 @@ namespace ZenroNor
                     return aircraft.PhoenixModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsPhoenixModelNull())
             {
                 defaultResult = aircraft.PhoenixModel;
             }
@@ -163,7 +163,7 @@ namespace ZenroNor
                     return aircraft.CALDELORModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsCALDELORModelNull())
             {
                 defaultResult = aircraft.CALDELORModel;
             }
@@ -175,7 +175,7 @@ namespace ZenroNor
                     return aircraft.LondonModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsLondonModelNull())
             {
                 defaultResult = aircraft.LondonModel;
             }
@@ -187,7 +187,7 @@ namespace ZenroNor
                     return aircraft.EvteTecModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsEvteTecModelNull())
             {
                 defaultResult = aircraft.EvteTecModel;
             }
@@ -199,7 +199,7 @@ namespace ZenroNor
                     return aircraft.QUAMETOModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsQUAMETOModelNull())
             {
                 defaultResult = aircraft.QUAMETOModel;
             }
@@ -211,7 +211,7 @@ namespace ZenroNor
                     return aircraft.StarrModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsStarrModelNull())
             {
                 defaultResult = aircraft.StarrModel;
             }
@@ -223,7 +223,7 @@ namespace ZenroNor
                     return aircraft.AggressiveModel;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsAggressiveModelNull())
             {
                 defaultResult = aircraft.AggressiveModel;
             }
@@ -235,7 +235,7 @@ namespace ZenroNor
                     return aircraft.EMailYMM;
                 }
             }
-            if (defaultResult.Length == 0)
+            if (defaultResult.Length == 0 && !aircraft.IsEMailYMMNull())
             {
                 defaultResult = aircraft.EMailYMM;
             }
