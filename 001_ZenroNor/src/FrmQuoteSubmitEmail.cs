@@ -99,6 +99,13 @@ namespace ZenroNor
                 // RemoveEmptyEntries makes "a@x;" or "a@x;;" count as one address, so they take
                 // the single-message branch.
                 var singleAddress = radTextBoxTo.Text.Split(new[] {';'}, StringSplitOptions.RemoveEmptyEntries);
+                if (singleAddress.Length == 0 && radTextBoxCc.Text.Length == 0)
+                {
+                    Cursor.Current = Cursors.Default;
+                    aqMessageBox.Show("Please enter at least one Email address.",
+                    Application.ProductName, MessageBoxButtons.OK, RadMessageIcon.Error);
+                    return;
+                }
                 // A single To address, or any Cc text (spaces included), sends one message with
                 // every address; otherwise each address gets its own message with no Cc. Example:
                 // To "a@x; b@y", Cc empty gives two messages; add Cc "c@z" and it gives one.
