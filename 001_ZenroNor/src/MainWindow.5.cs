@@ -34,8 +34,7 @@ namespace ZenroNor
 			if (radGridViewSQL.CurrentRow != null && radGridViewSQL.CurrentRow.Cells["GUID"].Value != null)
 			{
 				// A single selected row gets a prompt naming its primary insured; more than one
-				// gets a generic prompt. The format string in the second prompt has no
-				// placeholder, so its argument is never shown.
+				// gets a generic prompt.
 				if (radGridViewSQL.SelectedRows.Count == 1)
 					result = aqMessageBox.Show
 					(
@@ -47,7 +46,7 @@ namespace ZenroNor
 				else
 					result = aqMessageBox.Show
 					(
-						String.Format("Are you sure you want to delete the selected quotes?", radGridViewSQL.SelectedRows[0].Cells["Primary Insured"].Value.ToString()),
+						"Are you sure you want to delete the selected quotes?",
 						Application.ProductName,
 						MessageBoxButtons.YesNo,
 						RadMessageIcon.Question
