@@ -89,7 +89,7 @@ namespace ZenroNor
 
             // An empty Guid means the record was not accepted. Renaming to .bad keeps the file out
             // of the "*.xml" search on the next poll. If a file of that name already exists,
-            // File.Move throws and the rest of this pass is abandoned.
+            // a numbered .bad name is used instead.
             if (newGuid != Guid.Empty)
             {
               // delete the file if successfull
@@ -100,6 +100,10 @@ namespace ZenroNor
             {
               // move the file so we don't try again
               string newFileName = Path.ChangeExtension(s, "bad");
+              for (int n = 1; File.Exists(newFileName); n++)
+              {
+                newFileName = Path.ChangeExtension(s, n + ".bad");
+              }
               File.Move(s, newFileName);
             }
           }
