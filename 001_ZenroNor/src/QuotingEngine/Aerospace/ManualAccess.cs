@@ -200,7 +200,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 			//
 			try
 			{
-				getSend(new Uri("http://www.aerospaceim.com/login_producers.aspx"), string.Format(@"{0}\Aerospace-Manual-OpenConnection.html", appDataFolder), aerospaceCookie);
+				getSend(new Uri("https://www.aerospaceim.com/login_producers.aspx"), string.Format(@"{0}\Aerospace-Manual-OpenConnection.html", appDataFolder), aerospaceCookie);
 			}
 			catch (Exception e)
 			{
@@ -255,7 +255,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 
 			try
 			{
-				postFormData(new Uri("http://www.aerospaceim.com/login_producers.aspx"), formData, string.Format(@"{0}\Aerospace-Manual-LogOn.html", appDataFolder), aerospaceCookie);
+				postFormData(new Uri("https://www.aerospaceim.com/login_producers.aspx"), formData, string.Format(@"{0}\Aerospace-Manual-LogOn.html", appDataFolder), aerospaceCookie);
 			}
 			catch (Exception e)
 			{
@@ -287,7 +287,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 			//
 			try
 			{
-				CookieCollection collection = aerospaceCookie.GetCookies(new Uri("http://www.aerospaceim.com"));
+				CookieCollection collection = aerospaceCookie.GetCookies(new Uri("https://www.aerospaceim.com"));
 
 				foreach (Cookie cookie in collection)
 				{
