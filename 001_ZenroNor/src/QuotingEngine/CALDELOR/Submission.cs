@@ -506,7 +506,7 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 				request.contactName				= this.producerName;
 
 				// quote.Type must be 0-4 and quote.Usage 0-6. An out-of-range value throws, which
-				// the catch below turns into the 0 return.
+				// the catch below turns into the -1 return.
 				request.quoteType				= (new String[]{"INDIVIDUAL", "CORPORATION", "PARTNERSHIP", "LLC", "NON-PROFIT"})[quote.Type];
 				request.use						= (new String[]{"NOTSPECIFIED", "CROPDUSTING", "SKYDIVING", "AEROBATICS", "PLEASUREANDBUSINESS", "INDUSTRIALAID", "COMMERCIAL"})[quote.Usage];
 				
@@ -646,6 +646,7 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 						}
 					}
 
+					dataSet.CALDELOR_Aircraft_List.Clear();
 					if (!string.IsNullOrEmpty(makeXRef))	//Handle possible null or empty
 					{
 						string[] makeChoices = makeXRef.Split(new char[] { ';' });
@@ -1141,8 +1142,8 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 			catch
 			{
 			}
-			// Any exception in building or writing the request ends here with 0.
-			return 0;	// Failed
+			// Any exception in building or writing the request ends here with -1.
+			return -1;	// Failed
 		}
 
 		/// <summary>
