@@ -63,11 +63,11 @@ namespace ZenroNor.QuotingEngine
                 {
                     fileChecker = new FileInfo(fileName);
                     // Takes the text between the last '-' and the extension, so
-                    // "file-name-00007.txt" gives 7 and the result is 8. Convert.ToInt16 throws
-                    // past 32767 or on non-digits, and the catch then returns the index found so
-                    // far.
-                    nameRight = Convert.ToInt16(fileChecker.Name.Substring(fileChecker.Name.LastIndexOf('-') + 1,
-                                                    fileChecker.Name.LastIndexOf(fileChecker.Extension) - (fileChecker.Name.LastIndexOf('-') + 1)));
+                    // "file-name-00007.txt" gives 7 and the result is 8. Files whose suffix is
+                    // not a number are skipped.
+                    if (!int.TryParse(fileChecker.Name.Substring(fileChecker.Name.LastIndexOf('-') + 1,
+                                                    fileChecker.Name.LastIndexOf(fileChecker.Extension) - (fileChecker.Name.LastIndexOf('-') + 1)), out nameRight))
+                        continue;
                     if (nameRight >= fileIndex)
                         fileIndex = nameRight + 1;
                 }
