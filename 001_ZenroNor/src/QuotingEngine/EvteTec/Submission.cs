@@ -584,6 +584,7 @@ namespace ZenroNor.QuotingEngine.EvteTec
                             break;
                         }
                     }
+                    clientQuotes.EvteTec_Aircraft_List.Clear();
                     if (s != null && s.Length > 0)
                     {
                         string[] makes = s.Split(';');
