@@ -114,8 +114,8 @@ namespace ZenroNor.QuotingEngine.Global
                 request.Method = "GET";
                 request.CookieContainer = cookies;
                 // Assigning a new collection replaces every header set earlier, so the remaining
-                // headers are set after it through their properties. gzip is requested but
-                // AutomaticDecompression is not set, so a compressed body would be saved as-is.
+                // headers are set after it through their properties. gzip is requested and
+                // AutomaticDecompression decodes a compressed body before it is saved.
                 WebHeaderCollection c = new WebHeaderCollection();
                 c.Add(HttpRequestHeader.AcceptLanguage, "en-US");
                 c.Add(HttpRequestHeader.AcceptEncoding, "gzip, deflate");
@@ -123,6 +123,7 @@ namespace ZenroNor.QuotingEngine.Global
                 request.UserAgent = "Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.1; WOW64; Trident/5.0)";
                 request.Accept = "text/html, application/xhtml+xml, */*";
                 request.KeepAlive = true;
+                request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
                 Stream stream = response.GetResponseStream();
                 FileStream fileStream = File.Create(responseFileName);
