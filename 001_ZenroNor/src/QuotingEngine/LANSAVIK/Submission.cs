@@ -712,11 +712,28 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 // With no resolver, the response is loaded without fetching any external DTD or
                 // entity.
                 document.XmlResolver = null;
-                document.Load(new MemoryStream(e.Result));
-                document.WriteTo(writer);
-                writer.Close();
+                bool loaded = false;
+                try
+                {
+                    document.Load(new MemoryStream(e.Result));
+                    document.WriteTo(writer);
+                    loaded = true;
+                }
+                catch (XmlException ex)
+                {
+                    labelStatus.Text = "Failed";
+                    labelStatus.ForeColor = Color.Red;
+                    textBoxComments.Text = ex.Message;
+                }
+                finally
+                {
+                    writer.Close();
+                }
                 // The reformatted file, not the raw bytes, is what gets deserialized.
-                ParseResult(resultFileName);
+                if (loaded)
+                {
+                    ParseResult(resultFileName);
+                }
             }
 
             // These controls are reset on both success and error paths so the form is ready for
@@ -962,11 +979,11 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                         }
                     }
 
+                    localDataSet.LANSAVIK_Aircraft_List.Clear();
                     // If we have a LANSAVIK Make (or possible makes), attempt to find the LANSAVIK model ID for this year/make/model
                     if (Make != null && Make.Length > 0)
                     {
                         string[] makes = Make.Split(new char[] { ';' });
-                        localDataSet.LANSAVIK_Aircraft_List.Clear();
                         // ClearBeforeFill is turned off so that each make's fill appends to the
                         // list instead of replacing it. It is restored afterwards so that other
                         // fills clear as usual.
@@ -1409,7 +1426,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
             {
             }   // catch-all for any unanticipated error
 
-            return 0;
+            return -1;
         }
 
 
@@ -1448,6 +1465,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                     parent.UpdateQuote();
 
                     string txt = "The submission completed successfully. You may click on the view button to retrieve the quote.";
+                    if (repData.Warnings != null)
                     foreach (string w in repData.Warnings)
                     {
                         txt = txt + " " + w;
@@ -1473,10 +1491,12 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                     labelStatus.Text = "Failed";
                     labelStatus.ForeColor = Color.Red;
                     string txt = "";
+                    if (repData.ValidationErrors != null)
                     foreach (string t in repData.ValidationErrors)
                     {
                         txt = txt + " " + t;
                     }
+                    if (repData.Warnings != null)
                     foreach (string t in repData.Warnings)
                     {
                         txt = txt + " " + t;
@@ -1485,8 +1505,11 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                     textBoxComments.Text = txt;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                labelStatus.Text = "Failed";
+                labelStatus.ForeColor = Color.Red;
+                textBoxComments.Text = ex.Message;
             }
 
             // This places the caret at the end so the most recent text stays in view.
