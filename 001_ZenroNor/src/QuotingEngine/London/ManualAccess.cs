@@ -87,29 +87,27 @@ namespace ZenroNor.QuotingEngine.London
 				postDataStream.Write(byteData, 0, byteData.Length);
 				postDataStream.Close();
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-				Stream htmlStream = response.GetResponseStream();
-
-				FileStream htmlFile = File.Create(responseFileName);
-
-				// Add a base url
-				string baseHRef = string.Format("<BASE HREF={0}://{1}/>", url.Scheme,url.Host);
-				byte[] bufferbase = System.Text.Encoding.UTF8.GetBytes(baseHRef);
-				htmlFile.Write(bufferbase, 0, bufferbase.Length);
-
-				byte[] buffer = new byte[1024];
-				int read;
-
-				do
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+				using (Stream htmlStream = response.GetResponseStream())
+				using (FileStream htmlFile = File.Create(responseFileName))
 				{
-					read = htmlStream.Read(buffer, 0, buffer.Length);
-					htmlFile.Write(buffer, 0, read);
-				}
-				while (read > 0);
+					// Add a base url
+					string baseHRef = string.Format("<BASE HREF={0}://{1}/>", url.Scheme,url.Host);
+					byte[] bufferbase = System.Text.Encoding.UTF8.GetBytes(baseHRef);
+					htmlFile.Write(bufferbase, 0, bufferbase.Length);
 
-				htmlFile.Close();
-				response.Close();
+					byte[] buffer = new byte[1024];
+					int read;
+
+					do
+					{
+						read = htmlStream.Read(buffer, 0, buffer.Length);
+						htmlFile.Write(buffer, 0, read);
+					}
+					while (read > 0);
+
+					htmlFile.Close();
+				}
 			}
 			catch (Exception ex)
 			{
@@ -126,29 +124,27 @@ namespace ZenroNor.QuotingEngine.London
 				request.ContentType = "text/html";
 				request.CookieContainer = cookies;
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-				Stream htmlStream = response.GetResponseStream();
-
-				FileStream htmlFile = File.Create(responseFileName);
-
-				// Add a base url
-				string baseHRef = string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host);
-				byte[] bufferbase = System.Text.Encoding.UTF8.GetBytes(baseHRef);
-				htmlFile.Write(bufferbase, 0, bufferbase.Length);
-
-				byte[] buffer = new byte[1024];
-				int read;
-
-				do
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+				using (Stream htmlStream = response.GetResponseStream())
+				using (FileStream htmlFile = File.Create(responseFileName))
 				{
-					read = htmlStream.Read(buffer, 0, buffer.Length);
-					htmlFile.Write(buffer, 0, read);
-				}
-				while (read > 0);
+					// Add a base url
+					string baseHRef = string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host);
+					byte[] bufferbase = System.Text.Encoding.UTF8.GetBytes(baseHRef);
+					htmlFile.Write(bufferbase, 0, bufferbase.Length);
 
-				htmlFile.Close();
-				response.Close();
+					byte[] buffer = new byte[1024];
+					int read;
+
+					do
+					{
+						read = htmlStream.Read(buffer, 0, buffer.Length);
+						htmlFile.Write(buffer, 0, read);
+					}
+					while (read > 0);
+
+					htmlFile.Close();
+				}
 			}
 			catch (Exception ex)
 			{
@@ -192,7 +188,7 @@ namespace ZenroNor.QuotingEngine.London
 			{
 				try
 				{
-					string redirectUrl = metaRefreshNode.Attributes["content"].Value.Split(new char[] { '=' })[1];
+					string redirectUrl = metaRefreshNode.Attributes["content"].Value.Split(new char[] { '=' }, 2)[1];
 					getSend(new Uri(redirectUrl), appDataFolder + @"\London-Manual-LogOnRedirect.html", cookies);
 					loginDocument.Load(appDataFolder + @"\London-Manual-LogOnRedirect.html");
 				}
@@ -236,6 +232,9 @@ namespace ZenroNor.QuotingEngine.London
 					Application.ProductName, MessageBoxButtons.OK, RadMessageIcon.Exclamation);
 				return false;
 			}
+
+			foreach (Cookie cookie in cookies.GetCookies(new Uri(@"https://services.londonaviation.net")))
+				InternetSetCookie(@"https://services.londonaviation.net", cookie.Name, cookie.Value);
 
 			if ( showDashboard )
 			{
