@@ -85,13 +85,12 @@ namespace ZenroNor.QuotingEngine.Menger
 					request.Headers["Authorization"] = "Basic " + encodedPassword;
 				}
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 				// Get the stream containing content returned by the server.
-				Stream ReceiveStream = response.GetResponseStream();
-
+				using (Stream ReceiveStream = response.GetResponseStream())
 				// Create the response file
-				FileStream fileStream = File.Create(responseFileName);
+				using (FileStream fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base href tag
 				byte[] info = new UTF8Encoding(true).GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -113,7 +112,7 @@ namespace ZenroNor.QuotingEngine.Menger
 
 				// Close the stream
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception e)
 			{
