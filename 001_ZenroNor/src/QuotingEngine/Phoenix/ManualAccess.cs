@@ -221,7 +221,7 @@ namespace ZenroNor.QuotingEngine.Phoenix
 		 
 			try
 			{
-				postFormData(new Uri(@"http://portal.phoenixaviationmgrs.com/3gols/pam/Login.aspx?Caller=Default.aspx"), formData, appDataFolder + @"\Phoenix-Manual-LogOn.html", cookies);
+				postFormData(new Uri(@"https://portal.phoenixaviationmgrs.com/3gols/pam/Login.aspx?Caller=Default.aspx"), formData, appDataFolder + @"\Phoenix-Manual-LogOn.html", cookies);
 			}
 			catch (Exception ex)
 			{
