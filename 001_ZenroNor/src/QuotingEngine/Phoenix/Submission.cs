@@ -540,6 +540,8 @@ namespace ZenroNor.QuotingEngine.Phoenix
             }
           }
 
+          clientDataSet.Phoenix_Aircraft_List.Clear();
+
           if (make != null && make.Length > 0)
           {
             string[] makes = make.Split(new char[] { ';' });
@@ -874,7 +876,7 @@ namespace ZenroNor.QuotingEngine.Phoenix
       {
       }
 
-      return 0;
+      return -1;
     }
 
     private   void ParseResult(string resultFileName)
