@@ -557,17 +557,26 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 Common.DeleteFilesByAge(appDataFolder, "QUAMETO-Result-*.xml", DateTime.Now.AddMonths(-1));
                 string fileName = String.Format("{0}\\QUAMETO-Result-{1}-{2}.xml", appDataFolder, sendingQuoteNumber, sendingFileIndex);
                 File.Delete(fileName);
-                XmlWriter writer = XmlWriter.Create(fileName, settings);
 
                 XmlDocument result = new XmlDocument();
                 // With no resolver, DTDs and external entities referenced by the response are not
                 // fetched.
                 result.XmlResolver = null;
-                result.Load(new System.IO.MemoryStream(e.Result));
-                result.WriteTo(writer);
-                writer.Close();
+                try
+                {
+                    result.Load(new System.IO.MemoryStream(e.Result));
+                    XmlWriter writer = XmlWriter.Create(fileName, settings);
+                    result.WriteTo(writer);
+                    writer.Close();
 
-                ParseResult(fileName);
+                    ParseResult(fileName);
+                }
+                catch (XmlException)
+                {
+                    labelStatus.Text = "Failed";
+                    labelStatus.ForeColor = Color.Red;
+                    textBoxComments.Text = "An invalid response was received.";
+                }
             }
 
             buttonSubmit.Visible = true;
@@ -614,7 +623,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
         /// <summary>
         /// Builds the request from Quotes row 0 and its related tables, then writes it to a new
         /// numbered file in appDataFolder. It returns the file index on success and -1 when an
-        /// aircraft cannot be matched. Any exception is swallowed and the method returns 0.
+        /// aircraft cannot be matched. Any exception is swallowed and the method returns -1.
         /// </summary>
         public int PrepareXML()
         {
@@ -678,7 +687,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 peltaRoRequest = new PeltaRoRequest();
                 peltaRoRequest.ContactName = producerName;
                 // quote.Type and quote.Usage index these tables directly. A value outside their
-                // range throws, and the catch below turns that into a return of 0.
+                // range throws, and the catch below turns that into a return of -1.
                 peltaRoRequest.QuoteType = new String[] { "INDIVIDUAL", "CORPORATION", "PARTNERSHIP", "LLC", "NON-PROFIT" }[quote.Type];
                 peltaRoRequest.Use = new String[] { "NOTSPECIFIED", "CROPDUSTING", "SKYDIVING", "AEROBATICS", "PLEASUREANDBUSINESS", "INDUSTRIALAID", "COMMERCIAL" }[quote.Usage];
                 peltaRoCarriersData = PeltaRoClientDataSet.Insurance_Companies;
@@ -808,8 +817,8 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 // codes to send to them in the XML request.
                 foreach (PeltaRoServerDataSet.AircraftRow ac in serverDataSet.Aircraft)
                 {
-                    // The same list table is used for every aircraft. It is cleared only when a
-                    // make name is available, and the count check below relies on that.
+                    // The same list table is used for every aircraft. It is cleared for every
+                    // aircraft, and the count check below relies on that.
                     temp = "";          // The current make and model we are searching for
                     quametoMake = null;   // Holds multiple make names as their search often fails.
 
@@ -837,6 +846,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                         }
                     }
 
+                    PeltaRoClientDataSet.QUAMETO_Aircraft_List.Clear();
                     if (temp != null && temp.Length > 0)
                     {
                         // The insurer name may list several alternatives separated by ';'. With
@@ -844,7 +854,6 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                         // table. It is switched back on so later fills behave normally.
                         quametoMake = temp.Split(';');
 
-                        PeltaRoClientDataSet.QUAMETO_Aircraft_List.Clear();
                         QUAMETO_Aircraft_ListTableAdapter.ClearBeforeFill = false;
                         foreach (String tempName in quametoMake)
                             QUAMETO_Aircraft_ListTableAdapter.FillByYearMakeModel(PeltaRoClientDataSet.QUAMETO_Aircraft_List, Convert.ToInt16(ac.Year), tempName, ac.QUAMETOModel);
@@ -1236,7 +1245,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
             {
             }
 
-            return 0;
+            return -1;
         }
 
         private void ParseResult(string resultFileName)
