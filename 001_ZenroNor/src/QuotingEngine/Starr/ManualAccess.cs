@@ -105,11 +105,11 @@ namespace ZenroNor.QuotingEngine.Starr
                 sendStream.Write(streamData, 0, streamData.Length);
                 sendStream.Close();
 
-                HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-                Stream receiveStream = webResponse.GetResponseStream();
-
+                using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (Stream receiveStream = webResponse.GetResponseStream())
                 // Create a FileStream to write with
-                FileStream output = File.Create(responseFileName);
+                using (FileStream output = File.Create(responseFileName))
+                {
                 // Add BASE HREF to allow browser window to issue links to server
                 byte[] bstrPrefix = System.Text.Encoding.UTF8.GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 // Written ahead of the page, so relative links in the saved file resolve against
@@ -133,7 +133,7 @@ namespace ZenroNor.QuotingEngine.Starr
 
                 // Close the local output stream
                 output.Close();
-                webResponse.Close();
+                }
             }
             catch (Exception err)
             {
@@ -156,11 +156,11 @@ namespace ZenroNor.QuotingEngine.Starr
                 webRequest.ContentType = "text/html";
                 webRequest.CookieContainer = cookies;
 
-                HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-                Stream receiveStream = webResponse.GetResponseStream();
-
+                using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (Stream receiveStream = webResponse.GetResponseStream())
                 // Create a FileStream to write with
-                FileStream output = File.Create(responseFileName);
+                using (FileStream output = File.Create(responseFileName))
+                {
                 // Add BASE HREF to allow browser window to issue links to server
                 byte[] bstrPrefix = System.Text.Encoding.UTF8.GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 output.Write(bstrPrefix, 0, bstrPrefix.Length);
@@ -183,7 +183,7 @@ namespace ZenroNor.QuotingEngine.Starr
 
                 // Close the output stream
                 output.Close();
-                webResponse.Close();
+                }
             }
             catch (Exception err)
             {
