@@ -158,7 +158,8 @@ namespace ZenroNor
             // Otherwise the column keeps its default from row creation.
             if (expirationDay >= 1 && expirationDay <= 31 &&
                 expirationMonth >= 1 && expirationMonth <= 12 &&
-                expirationYear >= 1900 && expirationYear <= 2100)
+                expirationYear >= 1900 && expirationYear <= 2100 &&
+                expirationDay <= DateTime.DaysInMonth(expirationYear, expirationMonth))
                 quoteRow.ExpirationDate = new DateTime(expirationYear, expirationMonth, expirationDay);
 
             quoteRow.Usage = getIndexedQuoteValue(quote.Use, new string[] { "NOTSPECIFIED", "CROPDUSTING", "SKYDIVING", "AEROBATICS", "PLEASUREANDBUSINESS", "INDUSTRIALAID", "COMMERCIAL" }, 0);
@@ -665,7 +666,8 @@ namespace ZenroNor
             // expiration date.
             if (birthDay >= 1 && birthDay <= 31 &&
                 birthMonth >= 1 && birthMonth <= 12 &&
-                birthYear >= 1900 && birthYear <= 2100)
+                birthYear >= 1900 && birthYear <= 2100 &&
+                birthDay <= DateTime.DaysInMonth(birthYear, birthMonth))
             {
                 pilotRow.DateOfBirth = new DateTime(birthYear, birthMonth, birthDay);
                 pilotRow.Age = 0;
