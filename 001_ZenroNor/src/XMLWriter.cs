@@ -144,12 +144,12 @@ namespace ZenroNor
         {
             try
             {
-                // The array is sized to the number of loaded insured rows. Slot i is filled from
+                // The array has one slot per named-insured reference. Slot i is filled from
                 // Named(i+1), so at most four slots are used. A slot stays null when its GUID has
                 // no loaded row.
-                quote.OtherInsureds = new PeltaRoRecordInsured[peltaRoServerDataSet.Named_Insureds.Count];
+                quote.OtherInsureds = new PeltaRoRecordInsured[4];
                 PeltaRoServerDataSet.Named_InsuredsRow namedInsuredsRow = null;
-                for (short i = 0; i < peltaRoServerDataSet.Named_Insureds.Count; i++)
+                for (short i = 0; i < 4; i++)
                 {
                     switch (i)
                     {
@@ -223,9 +223,9 @@ namespace ZenroNor
             {
                 // Slot i corresponds to Aircraft(i+1) and is used as the aircraft Id. Pilot
                 // aircraft references use these same indices 0 to 3.
-                quote.Aircrafts = new PeltaRoRecordAircraft[peltaRoServerDataSet.Aircraft.Count];
+                quote.Aircrafts = new PeltaRoRecordAircraft[4];
                 PeltaRoServerDataSet.AircraftRow aircraftRow = null;
-                for (short i = 0; i < peltaRoServerDataSet.Aircraft.Count; i++)
+                for (short i = 0; i < 4; i++)
                 {
                     switch (i)
                     {
@@ -485,9 +485,9 @@ namespace ZenroNor
             {
                 // Slot i is filled from Pilot(i+1), up to five. Slots whose GUID has no loaded row
                 // stay null.
-                quote.Pilots = new PeltaRoRecordPilot[peltaRoServerDataSet.Pilots.Count];
+                quote.Pilots = new PeltaRoRecordPilot[5];
                 PeltaRoServerDataSet.PilotsRow pilotsRow = null;
-                for (int i = 0; i < peltaRoServerDataSet.Pilots.Count; i++)
+                for (int i = 0; i < 5; i++)
                 {
                     switch (i)
                     {
@@ -846,8 +846,7 @@ namespace ZenroNor
                     // nothing is written.
                     quotesRow = (PeltaRoServerDataSet.QuotesRow)peltaRoServerDataSet.Quotes.Rows[0];
                     // The child tables are filled only after the quote row is read, because their
-                    // GUIDs come from that row. Only rows referenced by this quote are loaded, so
-                    // the counts in the populate methods match this quote.
+                    // GUIDs come from that row. Only rows referenced by this quote are loaded.
                     namedInsuredsTableAdapter.FillByGuids(peltaRoServerDataSet.Named_Insureds,
                         quotesRow.Named1, quotesRow.Named2, quotesRow.Named3, quotesRow.Named4);
                     aircraftTableAdapter.FillByGuids(peltaRoServerDataSet.Aircraft,
