@@ -28,27 +28,27 @@ namespace ZenroNor
             {
                 case RadMessageIcon.Info:
                     iconStream = img.GetManifestResourceStream("Telerik.WinControls.UI.Resources.RadMessageBox.MessageInfo.png");
-                    // The stream is closed straight after decoding, and the Bitmap is handed to
-                    // the form as it stands.
-                    messageIcon = Image.FromStream(iconStream) as Bitmap;
+                    // The stream is closed straight after decoding, and the form is handed a
+                    // copy of the Bitmap that does not depend on the stream.
+                    using (Image streamImage = Image.FromStream(iconStream)) messageIcon = new Bitmap(streamImage);
                     iconStream.Close();
                     return messageIcon;
 
                 case RadMessageIcon.Question:
                     iconStream = img.GetManifestResourceStream("Telerik.WinControls.UI.Resources.RadMessageBox.MessageQuestion.png");
-                    messageIcon = Image.FromStream(iconStream) as Bitmap;
+                    using (Image streamImage = Image.FromStream(iconStream)) messageIcon = new Bitmap(streamImage);
                     iconStream.Close();
                     return messageIcon;
 
                 case RadMessageIcon.Exclamation:
                     iconStream = img.GetManifestResourceStream("Telerik.WinControls.UI.Resources.RadMessageBox.MessageExclamation.png");
-                    messageIcon = Image.FromStream(iconStream) as Bitmap;
+                    using (Image streamImage = Image.FromStream(iconStream)) messageIcon = new Bitmap(streamImage);
                     iconStream.Close();
                     return messageIcon;
 
                 case RadMessageIcon.Error:
                     iconStream = img.GetManifestResourceStream("Telerik.WinControls.UI.Resources.RadMessageBox.MessageError.png");
-                    messageIcon = Image.FromStream(iconStream) as Bitmap;
+                    using (Image streamImage = Image.FromStream(iconStream)) messageIcon = new Bitmap(streamImage);
                     iconStream.Close();
                     return messageIcon;
 
