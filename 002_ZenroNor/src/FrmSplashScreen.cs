@@ -12,6 +12,8 @@ namespace ZenroNor
         public static FrmSplashScreen splashForm = null;
         // background thread
         private static Thread frmThread;
+        // signalled once the splash form is assigned and its handle exists
+        private static readonly ManualResetEvent splashReady = new ManualResetEvent(false);
 
         // delegate for updating progress from another thread
         private delegate void ProgressDelegate(string progressText,short progressValue);
@@ -78,10 +80,13 @@ namespace ZenroNor
         private static void ShowSplashScreen()
         {
             // set local & static splash forms
-            splashForm = new FrmSplashScreen();
+            FrmSplashScreen form = new FrmSplashScreen();
+            IntPtr h = form.Handle;
+            splashForm = form;
+            splashReady.Set();
 
             // Show it
-            Application.Run(splashForm);
+            Application.Run(form);
         }
 
         // private method to close up static dialog
@@ -125,8 +130,10 @@ namespace ZenroNor
                 // Make it a background thread, so program can close regardless...
                 frmThread.IsBackground = true;
 
-                // Start the thread
+                // Start the thread and wait until the form is ready
+                splashReady.Reset();
                 frmThread.Start();
+                splashReady.WaitOne();
             }
         }
 
