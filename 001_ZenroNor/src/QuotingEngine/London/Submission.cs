@@ -350,13 +350,22 @@ namespace ZenroNor.QuotingEngine.London
                 Common.DeleteFilesByAge(appDataFolder, string.Format("London-Result-*.xml"), DateTime.Now.AddMonths(-1));
                 string fileName = string.Format(@"{0}\London-Result-{1}-{2}.xml", appDataFolder, sendingQuoteNumber, sendingFileIndex);
                 File.Delete(fileName);
-                XmlWriter writer = XmlWriter.Create(fileName, settings);
                 XmlDocument document = new XmlDocument();
                 document.XmlResolver = null;
-                document.Load(new MemoryStream(e.Result));
-                document.WriteTo(writer);
-                writer.Close();
-                ParseResult(fileName);
+                try
+                {
+                    document.Load(new MemoryStream(e.Result));
+                    XmlWriter writer = XmlWriter.Create(fileName, settings);
+                    document.WriteTo(writer);
+                    writer.Close();
+                    ParseResult(fileName);
+                }
+                catch (XmlException)
+                {
+                    labelStatus.Text = "Failed";
+                    labelStatus.ForeColor = Color.Red;
+                    textBoxComments.Text = "An invalid response was received.";
+                }
             }
 
             buttonSubmit.Visible = true;
@@ -517,10 +526,10 @@ namespace ZenroNor.QuotingEngine.London
                             break;
                         }
                     }
+                    clientDataSet.LANSAVIK_Aircraft_List.Clear();
                     if (aircraftMake != null && aircraftMake.Length > 0)
                     {
                         string[] makes = aircraftMake.Split(new char[] { ';' });
-                        clientDataSet.LANSAVIK_Aircraft_List.Clear();
                         LANSAVIK_Aircraft_ListTableAdapter.ClearBeforeFill = false;
                         foreach (string make in makes)
                         {
@@ -779,7 +788,7 @@ namespace ZenroNor.QuotingEngine.London
             catch
             { }
 
-            return 0;
+            return -1;
         }
 
         private void ParseResult(string resultFileName)

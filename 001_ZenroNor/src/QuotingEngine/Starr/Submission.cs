@@ -471,21 +471,30 @@ namespace ZenroNor.QuotingEngine.Starr
                 string fileName = string.Format(@"{0}\Starr-Result-{1}-{2}.xml",
                     appDataFolder, sendingQuoteNumber, sendingFileIndex);
                 File.Delete(fileName);
-                System.Xml.XmlWriter write = System.Xml.XmlWriter.Create(fileName, settings);
 
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 // With no resolver, loading the response does not fetch any external DTD or
                 // entity.
                 doc.XmlResolver = null;
                 var memoryStream = new MemoryStream(e.Result);
-                doc.Load(memoryStream);
-                doc.WriteTo(write);
+                try
+                {
+                    doc.Load(memoryStream);
+                    System.Xml.XmlWriter write = System.Xml.XmlWriter.Create(fileName, settings);
+                    doc.WriteTo(write);
 
-                write.Close();
+                    write.Close();
 
-                // The result is saved as indented XML first, and ParseResult reads it back from
-                // that file. The saved copy is therefore exactly what was shown to the user.
-                ParseResult(fileName);
+                    // The result is saved as indented XML first, and ParseResult reads it back from
+                    // that file. The saved copy is therefore exactly what was shown to the user.
+                    ParseResult(fileName);
+                }
+                catch (System.Xml.XmlException)
+                {
+                    this.labelStatus.Text = "Failed";
+                    this.labelStatus.ForeColor = Color.Red;
+                    this.textBoxComments.Text = "An invalid response was received.";
+                }
             }
 
             // The buttons and the waiting bar are reset on both paths, so the user can submit
@@ -534,7 +543,7 @@ namespace ZenroNor.QuotingEngine.Starr
         /// <summary>
         /// Builds the request body from the quote, its aircraft and its pilots, and saves it as a
         /// numbered submission file. Returns the file index, or -1 when an aircraft has no match in
-        /// the catalogue. Any exception ends with a return value of 0.
+        /// the catalogue. Any exception ends with a return value of -1.
         /// </summary>
         public int PrepareForm()
         {
@@ -678,10 +687,10 @@ namespace ZenroNor.QuotingEngine.Starr
                             break;
                         }
                     }
+                    clientDataSet.Starr_Aircraft_List.Clear();
                     if (tmpString != null && tmpString.Length > 0)
                     {
                         string[] starrNames = tmpString.Split(new char[] { ';' });
-                        clientDataSet.Starr_Aircraft_List.Clear();
                         // ClearBeforeFill is turned off so that each name adds its rows to the
                         // table instead of replacing the rows found for the previous name. It is
                         // turned back on afterwards for other users of the adapter.
@@ -970,7 +979,7 @@ namespace ZenroNor.QuotingEngine.Starr
             catch
             {
             }
-            return 0;
+            return -1;
         }
 
         /// <summary>
