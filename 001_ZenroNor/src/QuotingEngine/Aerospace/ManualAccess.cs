@@ -96,13 +96,14 @@ namespace ZenroNor.QuotingEngine.Aerospace
 				requestStream.Close();
 
 				// Get the response
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 
 				// Get the stream containing content returned by the server.
-				Stream ReceiveStream = response.GetResponseStream();
+				using (Stream ReceiveStream = response.GetResponseStream())
 
 				// Create the response file
-				FileStream fileStream = File.Create(responseFileName);
+				using (FileStream fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base href tag
 				byte[] info = new UTF8Encoding(true).GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -124,7 +125,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 
 				// Close the stream
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception e)
 			{
@@ -144,13 +145,14 @@ namespace ZenroNor.QuotingEngine.Aerospace
 				request.ContentType = "text/html";
 				request.CookieContainer = cookies;
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 
 				// Get the stream containing content returned by the server.
-				Stream ReceiveStream = response.GetResponseStream();
+				using (Stream ReceiveStream = response.GetResponseStream())
 
 				// Create the response file
-				FileStream fileStream = File.Create(responseFileName);
+				using (FileStream fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base href tag
 				byte[] info = new UTF8Encoding(true).GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -172,7 +174,7 @@ namespace ZenroNor.QuotingEngine.Aerospace
 
 				// Close the stream
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception e)
 			{

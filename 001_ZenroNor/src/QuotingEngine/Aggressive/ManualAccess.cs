@@ -65,9 +65,10 @@ namespace ZenroNor.QuotingEngine.Aggressive
 				reqstream.Close();
 
 				// Save the response to a file
-				var response = (HttpWebResponse)request.GetResponse();
-				Stream stream = response.GetResponseStream();
-				var fileStream = File.Create(responseFileName);
+				using (var response = (HttpWebResponse)request.GetResponse())
+				using (Stream stream = response.GetResponseStream())
+				using (var fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base URL to the start of the file so that page elements (like CSS) resolve properly in the browser
 				byte[] bytesToAdd = System.Text.Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -83,7 +84,7 @@ namespace ZenroNor.QuotingEngine.Aggressive
 				} while (bytesRead > 0);
 
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception exc)
 			{
@@ -101,9 +102,10 @@ namespace ZenroNor.QuotingEngine.Aggressive
 				request.CookieContainer = cookies;
 				request.UserAgent = "Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.1; WOW64; Trident/5.0)";
 
-				var response = (HttpWebResponse)request.GetResponse();
-				Stream stream = response.GetResponseStream();
-				var fileStream = File.Create(responseFileName);
+				using (var response = (HttpWebResponse)request.GetResponse())
+				using (Stream stream = response.GetResponseStream())
+				using (var fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base URL to the start of the file so that page elements (like CSS) resolve properly in the browser
 				byte[] bytesToAdd = System.Text.Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -119,7 +121,7 @@ namespace ZenroNor.QuotingEngine.Aggressive
 				} while (bytesRead > 0);
 
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception exc)
 			{

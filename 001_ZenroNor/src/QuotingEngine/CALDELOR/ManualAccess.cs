@@ -114,11 +114,12 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 
                 // A non-success HTTP status throws a WebException here, which reaches the caller's
                 // catch.
-                HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-                Stream receiveStream = webResponse.GetResponseStream();
+                using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (Stream receiveStream = webResponse.GetResponseStream())
 
                 // Create a FileStream to write with
-                FileStream output = File.Create(responseFileName);
+                using (FileStream output = File.Create(responseFileName))
+                {
                 // Add BASE HREF to allow browser window to issue links to server
                 byte[] bstrPrefix = System.Text.Encoding.UTF8.GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 // The BASE tag is written before the page bytes, so relative links in the saved
@@ -144,7 +145,7 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 
                 // Close the local output stream
                 output.Close();
-                webResponse.Close();
+                }
             }
             catch (Exception err)
             {
@@ -169,11 +170,12 @@ namespace ZenroNor.QuotingEngine.CALDELOR
                 webRequest.ContentType = "text/html";
                 webRequest.CookieContainer = cookies;
 
-                HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-                Stream receiveStream = webResponse.GetResponseStream();
+                using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (Stream receiveStream = webResponse.GetResponseStream())
 
                 // Create a FileStream to write with
-                FileStream output = File.Create(responseFileName);
+                using (FileStream output = File.Create(responseFileName))
+                {
                 // Add BASE HREF to allow browser window to issue links to server
                 byte[] bstrPrefix = System.Text.Encoding.UTF8.GetBytes(string.Format(@"<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 output.Write(bstrPrefix, 0, bstrPrefix.Length);
@@ -195,7 +197,7 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 
                 // Close the output stream
                 output.Close();
-                webResponse.Close();
+                }
             }
             catch (Exception err)
             {

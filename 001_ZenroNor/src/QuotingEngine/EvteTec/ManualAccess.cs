@@ -84,9 +84,10 @@ namespace ZenroNor.QuotingEngine.EvteTec
                 _newStream.Write(data, 0, data.Length);
                 _newStream.Close();
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream stream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (Stream stream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
 
                 byte[] baseString = Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 fileStream.Write(baseString, 0, baseString.Length);
@@ -106,7 +107,7 @@ namespace ZenroNor.QuotingEngine.EvteTec
                 while (num > 0);
 
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception err)
             {
@@ -127,9 +128,10 @@ namespace ZenroNor.QuotingEngine.EvteTec
                 request.Method = "GET";
                 request.ContentType = "text/html";
                 request.CookieContainer = cookies;
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream stream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (Stream stream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
 
                 byte[] baseString = Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 fileStream.Write(baseString, 0, baseString.Length);
@@ -145,7 +147,7 @@ namespace ZenroNor.QuotingEngine.EvteTec
                 while (num > 0);
 
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception err)
             {

@@ -78,9 +78,10 @@ namespace ZenroNor.QuotingEngine.Global
                 _newStream.Write(data, 0, data.Length);
                 _newStream.Close();
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream stream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (Stream stream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
 
                 byte[] baseString = Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 fileStream.Write(baseString, 0, baseString.Length);
@@ -98,7 +99,7 @@ namespace ZenroNor.QuotingEngine.Global
                 while (num > 0);
 
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception err)
             {
@@ -124,9 +125,10 @@ namespace ZenroNor.QuotingEngine.Global
                 request.Accept = "text/html, application/xhtml+xml, */*";
                 request.KeepAlive = true;
                 request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream stream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (Stream stream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
 
                 byte[] baseString = Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 fileStream.Write(baseString, 0, baseString.Length);
@@ -142,7 +144,7 @@ namespace ZenroNor.QuotingEngine.Global
                 while (num > 0);
 
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception err)
             {

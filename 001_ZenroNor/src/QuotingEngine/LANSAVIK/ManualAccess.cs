@@ -249,9 +249,10 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 Stream stream = request.GetRequestStream();
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Close();
-                HttpWebResponse response = (HttpWebResponse) request.GetResponse();
-                Stream responseStream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse) request.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
                 // The BASE tag goes ahead of the body so that relative links in the saved copy
                 // resolve against the site's root rather than the local folder.
                 byte[] baseBytes = Encoding.UTF8.GetBytes(string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -267,7 +268,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 }
                 while (count > 0);
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception exception)
             {
@@ -315,9 +316,10 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 request.Method = "GET";
                 request.ContentType = "text/html";
                 request.CookieContainer = cookies;
-                HttpWebResponse response = (HttpWebResponse) request.GetResponse();
-                Stream responseStream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse) request.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
                 byte[] bytes = Encoding.UTF8.GetBytes(string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 fileStream.Write(bytes, 0, bytes.Length);
                 byte[] buffer = new byte[0x400];
@@ -329,7 +331,7 @@ namespace ZenroNor.QuotingEngine.LANSAVIK
                 }
                 while (count > 0);
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception exception)
             {

@@ -64,9 +64,10 @@ namespace ZenroNor.QuotingEngine.LANVORA
 				reqstream.Close();
 
 				// Save the response to a file
-				var response = (HttpWebResponse)request.GetResponse();
-				Stream stream = response.GetResponseStream();
-				var fileStream = File.Create(responseFileName);
+				using (var response = (HttpWebResponse)request.GetResponse())
+				using (Stream stream = response.GetResponseStream())
+				using (var fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base URL to the start of the file so that page elements (like CSS) resolve properly in the browser
 				byte[] bytesToAdd = System.Text.Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -82,7 +83,7 @@ namespace ZenroNor.QuotingEngine.LANVORA
 				} while (bytesRead > 0);
 
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception exc)
 			{
@@ -99,9 +100,10 @@ namespace ZenroNor.QuotingEngine.LANVORA
 				request.ContentType = "text/html";
 				request.CookieContainer = cookies;
 
-				var response = (HttpWebResponse)request.GetResponse();
-				Stream stream = response.GetResponseStream();
-				var fileStream = File.Create(responseFileName);
+				using (var response = (HttpWebResponse)request.GetResponse())
+				using (Stream stream = response.GetResponseStream())
+				using (var fileStream = File.Create(responseFileName))
+				{
 
 				// Add the base URL to the start of the file so that page elements (like CSS) resolve properly in the browser
 				byte[] bytesToAdd = System.Text.Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -117,7 +119,7 @@ namespace ZenroNor.QuotingEngine.LANVORA
 				} while (bytesRead > 0);
 
 				fileStream.Close();
-				response.Close();
+				}
 			}
 			catch (Exception exc)
 			{

@@ -87,11 +87,12 @@ namespace ZenroNor.QuotingEngine.Phoenix
 				postDataStream.Write(byteData, 0, byteData.Length);
 				postDataStream.Close();
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 
-				Stream htmlStream = response.GetResponseStream();
+				using (Stream htmlStream = response.GetResponseStream())
 
-				FileStream htmlFile = File.Create(responseFileName);
+				using (FileStream htmlFile = File.Create(responseFileName))
+				{
 
 				// Add a base url
 				string baseHRef = string.Format("<BASE HREF={0}://{1}/>", url.Scheme,url.Host);
@@ -109,7 +110,7 @@ namespace ZenroNor.QuotingEngine.Phoenix
 				while (read > 0);
 
 				htmlFile.Close();
-				response.Close();
+				}
 			}
 			catch (Exception ex)
 			{
@@ -126,11 +127,12 @@ namespace ZenroNor.QuotingEngine.Phoenix
 				request.ContentType = "text/html";
 				request.CookieContainer = cookies;
 
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+				using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 
-				Stream htmlStream = response.GetResponseStream();
+				using (Stream htmlStream = response.GetResponseStream())
 
-				FileStream htmlFile = File.Create(responseFileName);
+				using (FileStream htmlFile = File.Create(responseFileName))
+				{
 
 				// Add a base url
 				string baseHRef = string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host);
@@ -148,7 +150,7 @@ namespace ZenroNor.QuotingEngine.Phoenix
 				while (read > 0);
 
 				htmlFile.Close();
-				response.Close();
+				}
 			}
 			catch (Exception ex)
 			{

@@ -197,9 +197,10 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 Stream stream = request.GetRequestStream();
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Close();
-                HttpWebResponse response = (HttpWebResponse) request.GetResponse();
-                Stream responseStream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse) request.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
                 // The BASE tag makes relative links in the saved page resolve against the site's
                 // root.
                 byte[] baseBytes = System.Text.Encoding.UTF8.GetBytes(string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
@@ -213,7 +214,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 }
                 while (count > 0);
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception exception)
             {
@@ -259,9 +260,10 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 request.Method = "GET";
                 request.ContentType = "text/html";
                 request.CookieContainer = cookies;
-                HttpWebResponse response = (HttpWebResponse) request.GetResponse();
-                Stream responseStream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse) request.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(string.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host));
                 fileStream.Write(bytes, 0, bytes.Length);
                 byte[] buffer = new byte[0x400];
@@ -273,7 +275,7 @@ namespace ZenroNor.QuotingEngine.QUAMETO
                 }
                 while (count > 0);
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception exception)
             {

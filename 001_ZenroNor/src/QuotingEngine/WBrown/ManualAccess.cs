@@ -91,9 +91,10 @@ namespace ZenroNor.QuotingEngine.WBrown
                     stream.Write(data, 0, data.Length);
                     stream.Close();
                     // Output the response
-                    HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                    Stream dataStream = response.GetResponseStream();
-                    FileStream fileStream = File.Create(responseFileName);
+                    using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                    using (Stream dataStream = response.GetResponseStream())
+                    using (FileStream fileStream = File.Create(responseFileName))
+                    {
 
                     // A BASE tag is written ahead of the body so that relative links in the saved
                     // page resolve against the site it came from. The byte count is the string's
@@ -104,7 +105,7 @@ namespace ZenroNor.QuotingEngine.WBrown
                     for (int bytesRead = dataStream.Read(buffer, 0, buffer.Length); bytesRead > 0; bytesRead = dataStream.Read(buffer, 0, buffer.Length))
                         fileStream.Write(buffer, 0, bytesRead);
                     fileStream.Close();
-                    response.Close();
+                    }
                 }
             }
             catch (Exception ex)
@@ -132,9 +133,10 @@ namespace ZenroNor.QuotingEngine.WBrown
                     myInfo = Convert.ToBase64String(Encoding.Default.GetBytes(myInfo));
                     request.Headers["Authorization"] = "Basic " + myInfo;
                 }
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream dataStream = response.GetResponseStream();
-                FileStream fileStream = File.Create(responseFileName);
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (Stream dataStream = response.GetResponseStream())
+                using (FileStream fileStream = File.Create(responseFileName))
+                {
                 // A BASE tag goes first so that relative links in the saved page resolve against
                 // the host that served it.
                 fileStream.Write(Encoding.UTF8.GetBytes(String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host)), 0, String.Format("<BASE HREF={0}://{1}/>", url.Scheme, url.Host).Length);
@@ -142,7 +144,7 @@ namespace ZenroNor.QuotingEngine.WBrown
                 for (int bytesRead = dataStream.Read(buffer, 0, buffer.Length); bytesRead > 0; bytesRead = dataStream.Read(buffer, 0, buffer.Length))
                     fileStream.Write(buffer, 0, bytesRead);
                 fileStream.Close();
-                response.Close();
+                }
             }
             catch (Exception ex)
             {
