@@ -165,7 +165,7 @@ namespace ZenroNor.QuotingEngine.LANVORA
 			formData.Add("Submit2.y", "40");
 			try
 			{
-				postFormData(new Uri("http://elad.aigaviation.com/IndividualLogin.asp"), formData,
+				postFormData(new Uri("https://elad.aigaviation.com/IndividualLogin.asp"), formData,
 					appDataFolder + "\\LANVORA-Manual-LogOn.html", cookies);
 			}
 			catch (Exception exc)

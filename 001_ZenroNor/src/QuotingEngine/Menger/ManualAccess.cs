@@ -153,7 +153,7 @@ namespace ZenroNor.QuotingEngine.Menger
 			//
 			try
 			{
-				getSend(new Uri("http://www.mengerus.com/newfiles/uwhlp.php"), string.Format(@"{0}\Menger-Manual-LogOn.html", appDataFolder), mengerCookie, true);
+				getSend(new Uri("https://www.mengerus.com/newfiles/uwhlp.php"), string.Format(@"{0}\Menger-Manual-LogOn.html", appDataFolder), mengerCookie, true);
 			}
 			catch (WebException e)
 			{
@@ -221,7 +221,7 @@ namespace ZenroNor.QuotingEngine.Menger
 				frm.Show();
 
 				// Go to the site
-				frm.webBrowser.Navigate("http://" + userName + ":" + password + "@www.mengerus.com/newfiles/uwhlp.php");
+				frm.webBrowser.Navigate("https://" + userName + ":" + password + "@www.mengerus.com/newfiles/uwhlp.php");
 			}
 
 			return true;
