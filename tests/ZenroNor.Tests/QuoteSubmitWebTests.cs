@@ -131,15 +131,33 @@ namespace ZenroNor.Tests
         public void AnAircraftTheMarketDoesNotListIsNotPrepared(string market)
         {
             Guid guid = StoreQuote("Unlisted", "Concorde");
+            // A listed aircraft, then a second one whose packed make has too few fields to name a make for the market.
+            Guid second = StoreQuote("Unlisted", "182T Skylane");
+            var dataSet = XmlTests.Load(second);
+            var aircraft = dataSet.Aircraft.NewAircraftRow();
+            aircraft.ItemArray = dataSet.Aircraft[0].ItemArray;
+            // Its GUID sorts after the first's, so it comes second in whatever order the markets read the aircraft.
+            aircraft.GUID = new Guid("ffffffff" + Guid.NewGuid().ToString("N").Substring(8));
+            aircraft.Make = "Cessna;Cessna";
+            dataSet.Aircraft.AddAircraftRow(aircraft);
+            dataSet.Quotes[0].Aircraft2 = aircraft.GUID;
+            DataLayerTests.Connected(new AircraftTableAdapter()).Update(dataSet.Aircraft);
+            DataLayerTests.Connected(new QuotesTableAdapter()).Update(dataSet.Quotes);
             try
             {
                 using (SqlServerDatabase())
-                using (var form = new FrmQuoteSubmitWeb(guid))
-                    Assert.Equal(-1, Prepare(SubmissionOf(form, market)));
+                {
+                    using (var form = new FrmQuoteSubmitWeb(guid))
+                        Assert.Equal(-1, Prepare(SubmissionOf(form, market)));
+                    using (var form = new FrmQuoteSubmitWeb(second))
+                        Assert.Equal(-1, Prepare(SubmissionOf(form, market)));
+                }
             }
             finally
             {
                 XmlTests.Delete(guid);
+                XmlTests.Delete(second);
+                DataLayerTests.Connected(new AircraftTableAdapter()).DeleteByGuid(aircraft.GUID);
             }
         }
 
