@@ -85,6 +85,12 @@ namespace ZenroNor.Tests
         public void ExportedQuoteIsImportedAsANewQuoteWithItsInsuredsAircraftPilotsCoveragesAndMarketQuotes()
         {
             Guid original = StoreQuote("Roundtrip");
+            // The named insured stands in the second slot, the first left empty.
+            var stored = Load(original);
+            Guid named = stored.Quotes[0].Named1;
+            stored.Quotes[0].Named2 = named;
+            stored.Quotes[0].Named1 = Guid.Empty;
+            DataLayerTests.Connected(new QuotesTableAdapter()).Update(stored.Quotes);
             Guid imported = Guid.Empty;
             string file = Path.GetTempFileName();
             try
@@ -92,6 +98,8 @@ namespace ZenroNor.Tests
                 using (SqlServerDatabase())
                 {
                     Call(Activator.CreateInstance(Writer), "writeRecord", original, file);
+                    // A date of birth that no calendar has (30 February) leaves the pilot the record's age.
+                    File.WriteAllText(file, File.ReadAllText(file).Replace("<BirthDay>0</BirthDay>", "<BirthDay>30</BirthDay>").Replace("<BirthMonth>0</BirthMonth>", "<BirthMonth>2</BirthMonth>").Replace("<BirthYear>0</BirthYear>", "<BirthYear>1970</BirthYear>"));
                     using (var stream = File.OpenRead(file))
                         imported = (Guid)Call(Activator.CreateInstance(Reader), "readRecord", stream);
                 }
@@ -109,6 +117,7 @@ namespace ZenroNor.Tests
                 Assert.NotEqual(original, aircraft.GUID);
                 var pilot = Assert.Single(read.Pilots);
                 Assert.Equal("Roundtrip", pilot.LastName);
+                Assert.Equal(56, pilot.Age);
                 Assert.Equal(1200, pilot.HoursTotal);
                 Assert.Equal(aircraft.GUID, pilot.HoursAC1GUID);
                 Assert.Equal(300, pilot.HoursAC1Total);
@@ -121,6 +130,7 @@ namespace ZenroNor.Tests
             {
                 File.Delete(file);
                 Delete(original);
+                DataLayerTests.Connected(new Named_InsuredsTableAdapter()).DeleteByGuid(named);
                 if (imported != Guid.Empty) Delete(imported);
             }
         }
