@@ -160,22 +160,22 @@ namespace ZenroNor.Tests
                         rk.SetValue("FTPPassword", "secret");
                     }
                     Call(Activator.CreateInstance(Writer), "writeRecord", original, Path.Combine(folder, "Quote1.xml"));
-                    File.WriteAllText(Path.Combine(folder, "Quote2.xml"), "<PeltaRoRecord><Unclosed>");
+                    File.WriteAllText(Path.Combine(folder, "Quote2.XML"), "<PeltaRoRecord><Unclosed>");
                     File.WriteAllText(Path.Combine(folder, "notes.txt"), "not a quote");
 
                     object reader = Activator.CreateInstance(Ftp);
                     Call(reader, "getFileList");
                     string[] files = (string[])Ftp.GetField("fileList").GetValue(reader);
-                    Assert.Equal(new[] { "Quote1.xml", "Quote2.xml" }, files);
+                    Assert.Equal(new[] { "Quote1.xml", "Quote2.XML" }, files);
 
                     imported = (Guid)Call(reader, "getFile", "Quote1.xml");
-                    Assert.Equal(Guid.Empty, (Guid)Call(reader, "getFile", "Quote2.xml"));
+                    Assert.Equal(Guid.Empty, (Guid)Call(reader, "getFile", "Quote2.XML"));
                 }
 
                 Assert.NotEqual(Guid.Empty, imported);
                 Assert.Equal("Remote", Load(imported).Quotes[0].PrimaryLastName);
                 Assert.False(File.Exists(Path.Combine(folder, "Quote1.xml")));
-                Assert.False(File.Exists(Path.Combine(folder, "Quote2.xml")));
+                Assert.False(File.Exists(Path.Combine(folder, "Quote2.XML")));
                 Assert.True(File.Exists(Path.Combine(folder, "Quote2.bad")));
             }
             finally
