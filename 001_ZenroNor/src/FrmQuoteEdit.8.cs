@@ -520,18 +520,18 @@ namespace ZenroNor
         /// </summary>
         private void radDropDownListAircraftNMake_Leave(object sender, EventArgs e)
         {
-            RadDropDownList blah = (RadDropDownList)sender;
+            RadDropDownList dropDownList = (RadDropDownList)sender;
 
             // Typed text that differs from the selected value is pushed through SelectedValue.
             // Text that matches no item leaves the value null and is blanked, so free text never
             // stays behind.
-            if (blah.Text != (string)blah.SelectedValue)
+            if (dropDownList.Text != (string)dropDownList.SelectedValue)
             {
-                string text = blah.Text;
-                blah.SelectedValue = null;
-                blah.SelectedValue = text;
-                if (blah.SelectedValue == null)
-                    blah.Text = "";
+                string text = dropDownList.Text;
+                dropDownList.SelectedValue = null;
+                dropDownList.SelectedValue = text;
+                if (dropDownList.SelectedValue == null)
+                    dropDownList.Text = "";
             }
         }
 
@@ -551,24 +551,24 @@ namespace ZenroNor
 
         private void radDropDownListAircraftNMake_SelectedValueChanged(object sender, EventArgs e)
         {
-            RadDropDownList blah = (RadDropDownList)sender;
+            RadDropDownList dropDownList = (RadDropDownList)sender;
 
             // Only the shared make list gets the LightCoral required-field marking. The
             // per-insurer make lists never do.
-            if (blah == radDropDownListAircraftMake)
+            if (dropDownList == radDropDownListAircraftMake)
             {
-                if (blah.SelectedValue == null && blah.Enabled)
+                if (dropDownList.SelectedValue == null && dropDownList.Enabled)
                 {
-                    blah.Text = "";
-                    blah.DropDownListElement.EditableElement.TextBox.BackColor = Color.LightCoral;
-                    blah.DropDownListElement.EditableElement.BackColor = Color.LightCoral;
-                    blah.DropDownListElement.EditableElement.TextBox.Fill.BackColor = Color.LightCoral;
+                    dropDownList.Text = "";
+                    dropDownList.DropDownListElement.EditableElement.TextBox.BackColor = Color.LightCoral;
+                    dropDownList.DropDownListElement.EditableElement.BackColor = Color.LightCoral;
+                    dropDownList.DropDownListElement.EditableElement.TextBox.Fill.BackColor = Color.LightCoral;
                 }
                 else
                 {
-                    blah.DropDownListElement.EditableElement.TextBox.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
-                    blah.DropDownListElement.EditableElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
-                    blah.DropDownListElement.EditableElement.TextBox.Fill.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+                    dropDownList.DropDownListElement.EditableElement.TextBox.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+                    dropDownList.DropDownListElement.EditableElement.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
+                    dropDownList.DropDownListElement.EditableElement.TextBox.Fill.ResetValue(VisualElement.BackColorProperty, ValueResetFlags.Local);
                 }
             }
 
@@ -585,16 +585,16 @@ namespace ZenroNor
 
             // A change to the shared make refreshes every insurer's models. A change to an
             // insurer's own make refreshes only that insurer's models.
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftAggressiveMake) aggressiveFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftEvteTecMake) evtetecFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftLANVORAMake) lanvoraFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftGlobalMake) globalFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftLondonMake) londonFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftPhoenixMake) phoenixFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftCALDELORMake) caldelorFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftStarrMake) starrFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftLANSAVIKMake) lansavikFillModelList();
-            if (blah == radDropDownListAircraftMake || blah == radDropDownListAircraftQUAMETOMake) quametoFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftAggressiveMake) aggressiveFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftEvteTecMake) evtetecFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftLANVORAMake) lanvoraFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftGlobalMake) globalFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftLondonMake) londonFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftPhoenixMake) phoenixFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftCALDELORMake) caldelorFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftStarrMake) starrFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftLANSAVIKMake) lansavikFillModelList();
+            if (dropDownList == radDropDownListAircraftMake || dropDownList == radDropDownListAircraftQUAMETOMake) quametoFillModelList();
         }
 
         private void radDropDownListAircraftYear_EnabledChanged(object sender, EventArgs e)

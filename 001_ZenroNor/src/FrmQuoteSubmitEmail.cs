@@ -98,8 +98,8 @@ namespace ZenroNor
             {
                 // RemoveEmptyEntries makes "a@x;" or "a@x;;" count as one address, so they take
                 // the single-message branch.
-                var singleAddress = radTextBoxTo.Text.Split(new[] {';'}, StringSplitOptions.RemoveEmptyEntries);
-                if (singleAddress.Length == 0 && radTextBoxCc.Text.Length == 0)
+                var toAddresses = radTextBoxTo.Text.Split(new[] {';'}, StringSplitOptions.RemoveEmptyEntries);
+                if (toAddresses.Length == 0 && radTextBoxCc.Text.Length == 0)
                 {
                     Cursor.Current = Cursors.Default;
                     aqMessageBox.Show("Please enter at least one Email address.",
@@ -109,13 +109,13 @@ namespace ZenroNor
                 // A single To address, or any Cc text (spaces included), sends one message with
                 // every address; otherwise each address gets its own message with no Cc. Example:
                 // To "a@x; b@y", Cc empty gives two messages; add Cc "c@z" and it gives one.
-                if (singleAddress.Length == 1 || radTextBoxCc.Text.Length > 0)
+                if (toAddresses.Length == 1 || radTextBoxCc.Text.Length > 0)
                 {
                     SendMail(radTextBoxTo.Text, radTextBoxCc.Text);
                 }
                 else
                 { 
-                    foreach (var address in singleAddress)
+                    foreach (var address in toAddresses)
                     {
                         SendMail(address,"");
                     }

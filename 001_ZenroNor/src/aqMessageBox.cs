@@ -62,7 +62,7 @@ namespace ZenroNor
         {
             // ShowDialog can change the cursor, so the caller's cursor is saved here and put back
             // once the dialog closes.
-            var xx = Cursor.Current;
+            var callerCursor = Cursor.Current;
 
             RadMessageBoxForm form = new RadMessageBoxForm();
             form.MessageText = text;
@@ -128,7 +128,7 @@ namespace ZenroNor
 
             var dlg = form.ShowDialog();
 
-            Cursor.Current = xx;
+            Cursor.Current = callerCursor;
 
             return dlg;
         }
@@ -140,7 +140,7 @@ namespace ZenroNor
 
         public static System.Windows.Forms.DialogResult Show(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, RadMessageIcon icon)
         {
-            var xx = Cursor.Current;
+            var callerCursor = Cursor.Current;
 
             RadMessageBoxForm form = new RadMessageBoxForm();
             form.MessageText = text;
@@ -205,7 +205,7 @@ namespace ZenroNor
 
             var dlg = form.ShowDialog();
 
-            Cursor.Current = xx;
+            Cursor.Current = callerCursor;
 
             return dlg;
         }
