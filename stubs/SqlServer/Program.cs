@@ -5,7 +5,7 @@
 //
 // --data   the SQLite data file (default: PeltaRo.db in ~/.local/share/PeltaRoSqlServer). When it is
 //          missing, it is created from the schema script.
-// --schema the program's schema script (default: 002_ZenroNor/src/Database/PeltaRo.sql, found from
+// --schema the program's schema script (default: ZenroNor/Database/PeltaRo.sql, found from
 //          the current folder upwards).
 // --port   the TCP port (default: any free port; the Browser answer tells it).
 using System;
@@ -74,7 +74,7 @@ namespace SqlServerStandIn
         {
             for (DirectoryInfo dir = new DirectoryInfo(Directory.GetCurrentDirectory()); dir != null; dir = dir.Parent)
             {
-                string candidate = Path.Combine(dir.FullName, "002_ZenroNor", "src", "Database", "PeltaRo.sql");
+                string candidate = Path.Combine(dir.FullName, "ZenroNor", "Database", "PeltaRo.sql");
                 if (File.Exists(candidate))
                     return candidate;
             }
