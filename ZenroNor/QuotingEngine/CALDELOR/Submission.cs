@@ -646,13 +646,12 @@ namespace ZenroNor.QuotingEngine.CALDELOR
 						}
 					}
 
+					// The aircraft list is cleared for each aircraft, so a Count taken
+					// afterwards reflects only this aircraft's lookup.
 					dataSet.CALDELOR_Aircraft_List.Clear();
 					if (!string.IsNullOrEmpty(makeXRef))	//Handle possible null or empty
 					{
 						string[] makeChoices = makeXRef.Split(new char[] { ';' });
-						// The aircraft list is cleared for each aircraft, so a Count taken
-						// afterwards reflects only this aircraft's lookup.
-						dataSet.CALDELOR_Aircraft_List.Clear();
 						caldeLor_Aircraft_ListTableAdapter.ClearBeforeFill = false;
 						foreach (string make in makeChoices)
 						{

@@ -591,7 +591,6 @@ namespace ZenroNor.QuotingEngine.EvteTec
                         // ClearBeforeFill is turned off so that each make's fill adds rows to the
                         // list instead of replacing the previous make's rows. It is turned back on
                         // afterwards, so later fills behave as before.
-                        clientQuotes.EvteTec_Aircraft_List.Clear();
                         evteTecAircraftTable.ClearBeforeFill = false;
                         foreach (string make3 in makes)
                         {

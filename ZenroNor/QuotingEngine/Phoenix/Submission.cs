@@ -546,8 +546,6 @@ namespace ZenroNor.QuotingEngine.Phoenix
           {
             string[] makes = make.Split(new char[] { ';' });
 
-            clientDataSet.Phoenix_Aircraft_List.Clear();
-
             phoenixAcA.ClearBeforeFill = false;
 
             foreach (string aMake in makes)
