@@ -417,6 +417,8 @@ namespace ZenroNor
                     else if (lastFoundIndex == -1) { return null; }
                     else { return group.ChildRows[lastFoundIndex]; }
                 }
+                // A run of matches that reaches the group's first row ends there.
+                if (lastFoundIndex != -1) { return group.ChildRows[lastFoundIndex]; }
 
                 //there was no more items in this group go to the next one if there is one
                 if (group.Index == 0)

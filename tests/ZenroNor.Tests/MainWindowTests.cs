@@ -247,6 +247,7 @@ namespace ZenroNor.Tests
                     guids.Add(Store(prefix + "finda", "Owner", DateTime.Today.AddDays(10)));
                     guids.Add(Store(prefix + "findb", "Owner", DateTime.Today.AddDays(11)));
                     guids.Add(Store(prefix + "finx", "Owner", DateTime.Today.AddDays(12)));
+                    guids.Add(Store(prefix + "grp", "Owner", DateTime.Today.AddDays(11)));
                     var grid = Ui.Field<RadGridView>(form, "radGridViewSQL");
                     Click(form, "radButtonElementQuotesDatabaseRefresh");
                     grid.Columns["Primary Insured"].Sort(RadSortOrder.Ascending, false);
@@ -265,6 +266,16 @@ namespace ZenroNor.Tests
                     search.Text = prefix + "finx";
                     Click(form, "radButtonElementFindNext");
                     Assert.Equal(guids[2], current());
+
+                    // The dashboard groups by days to expiration and sorts by the date: Find previous from a group's
+                    // last row, every row of the group matching the date, goes to the group's first row.
+                    Ui.Field<RadToggleButtonElement>(form, "radToggleButtonElementDateFilterDashboard").PerformClick();
+                    Row(form, guids[1]).IsCurrent = true;
+                    var group = (GridViewGroupRowInfo)grid.CurrentRow.Parent;
+                    group.ChildRows[group.ChildRows.Count - 1].IsCurrent = true;
+                    search.Text = DateTime.Today.AddDays(11).ToString("MM/dd/yyyy");
+                    Click(form, "radButtonElementFindPrevious");
+                    Assert.Same(group.ChildRows[0], grid.CurrentRow);
                 }
             }
             finally
