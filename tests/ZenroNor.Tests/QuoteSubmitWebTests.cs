@@ -24,6 +24,7 @@ namespace ZenroNor.Tests
             foreach (string market in new[] { "Aggressive", "LANVORA", "EvteTec", "Global", "London", "Phoenix", "CALDELOR", "Starr", "LANSAVIK", "QUAMETO" })
                 aircraft[market + "Model"] = model;
             var quote = dataSet.Quotes[0];
+            quote.Comments = "Hangar & tie-down, 2+1 = 3";
             foreach (string market in MarketNames)
             {
                 quote[market + "QuoteNumbers"] = "OLD-1";
@@ -117,6 +118,12 @@ namespace ZenroNor.Tests
                     Assert.Contains("Preparer", submission);
                     Assert.Contains("N54321", submission);
                     Assert.Contains("Anna", submission);
+                    if (market == "London" || market == "Starr")
+                    {
+                        // The form is URL-encoded: the comment's '&', '+' and '=' come back as typed.
+                        string[] comments = submission.Split('&').Select(pair => pair.Split(new[] { '=' }, 2)).Single(pair => pair[0] == "comments");
+                        Assert.Equal("Hangar & tie-down, 2+1 = 3", System.Net.WebUtility.UrlDecode(comments[1]));
+                    }
                     File.Delete(file);
                 }
             }

@@ -417,44 +417,44 @@ namespace ZenroNor.QuotingEngine.London
                 Insurance_CompaniesTableAdapter.Fill(clientDataSet.Insurance_Companies);
                 Aircraft_Make_Cross_ReferenceTableAdapter.Fill(clientDataSet._Aircraft_Make_Cross_Reference);
 
-                form.AppendFormat("{0}={1}", WebUtility.HtmlEncode("userName"), WebUtility.HtmlEncode(userName));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("password"), WebUtility.HtmlEncode(password));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("contactName"), WebUtility.HtmlEncode(producerName));
+                form.AppendFormat("{0}={1}", WebUtility.UrlEncode("userName"), WebUtility.UrlEncode(userName));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("password"), WebUtility.UrlEncode(password));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("contactName"), WebUtility.UrlEncode(producerName));
                 string[] quoteType = new string[5] { "INDIVIDUAL", "CORPORATION", "PARTNERSHIP", "LLC", "NON-PROFIT" };
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("quoteType"), WebUtility.HtmlEncode(quoteType[currentQuote.Type]));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("quoteType"), WebUtility.UrlEncode(quoteType[currentQuote.Type]));
                 string currentMarket = "";
                 PeltaRoClientDataSet.Insurance_CompaniesRow companiesRow = clientDataSet.Insurance_Companies.FindByGUID(currentQuote.CurrentMarket);
                 if (companiesRow != null)
                 {
                     currentMarket = companiesRow.Company_Name;
                 }
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("currentMarket"), WebUtility.HtmlEncode(currentMarket));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("expirationDay"), WebUtility.HtmlEncode(currentQuote.ExpirationDate.Day.ToString()));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("expirationMonth"), WebUtility.HtmlEncode(currentQuote.ExpirationDate.Month.ToString()));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("expirationYear"), WebUtility.HtmlEncode(currentQuote.ExpirationDate.Year.ToString()));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("currentMarket"), WebUtility.UrlEncode(currentMarket));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("expirationDay"), WebUtility.UrlEncode(currentQuote.ExpirationDate.Day.ToString()));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("expirationMonth"), WebUtility.UrlEncode(currentQuote.ExpirationDate.Month.ToString()));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("expirationYear"), WebUtility.UrlEncode(currentQuote.ExpirationDate.Year.ToString()));
                 string[] use = new string[7] { "NOTSPECIFIED", "CROPDUSTING", "SKYDIVING", "AEROBATICS", "PLEASUREANDBUSINESS", "INDUSTRIALAID", "COMMERCIAL" };
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("use"), WebUtility.HtmlEncode(use[currentQuote.Usage]));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("comments"), WebUtility.HtmlEncode(currentQuote.Comments));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("use"), WebUtility.UrlEncode(use[currentQuote.Usage]));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("comments"), WebUtility.UrlEncode(currentQuote.Comments));
 
                 if (currentQuote.Type != 0)
                 {
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryCompanyName"), WebUtility.HtmlEncode(currentQuote.PrimaryCompanyName));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryLastName"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryFirstName"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryMiddleInitial"), WebUtility.HtmlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryCompanyName"), WebUtility.UrlEncode(currentQuote.PrimaryCompanyName));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryLastName"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryFirstName"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryMiddleInitial"), WebUtility.UrlEncode(""));
                 }
                 else
                 {
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryCompanyName"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryLastName"), WebUtility.HtmlEncode(currentQuote.PrimaryLastName));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryFirstName"), WebUtility.HtmlEncode(currentQuote.PrimaryFirstName));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryMiddleInitial"), WebUtility.HtmlEncode(currentQuote.PrimaryMiddleInitial));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryCompanyName"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryLastName"), WebUtility.UrlEncode(currentQuote.PrimaryLastName));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryFirstName"), WebUtility.UrlEncode(currentQuote.PrimaryFirstName));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryMiddleInitial"), WebUtility.UrlEncode(currentQuote.PrimaryMiddleInitial));
                 }
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryAddress"), WebUtility.HtmlEncode(currentQuote.PrimaryAddress));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryCity"), WebUtility.HtmlEncode(currentQuote.PrimaryCity));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryState"), WebUtility.HtmlEncode(currentQuote.PrimaryState));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryZip"), WebUtility.HtmlEncode(currentQuote.PrimaryZipCode));
-                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryOccupation"), WebUtility.HtmlEncode(currentQuote.PrimaryOccupation));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryAddress"), WebUtility.UrlEncode(currentQuote.PrimaryAddress));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryCity"), WebUtility.UrlEncode(currentQuote.PrimaryCity));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryState"), WebUtility.UrlEncode(currentQuote.PrimaryState));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryZip"), WebUtility.UrlEncode(currentQuote.PrimaryZipCode));
+                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryOccupation"), WebUtility.UrlEncode(currentQuote.PrimaryOccupation));
 
                 string[] memberships = currentQuote.PrimaryMemberships.Split(new char[] { ',' });
                 int nAssociations = 0;
@@ -463,13 +463,13 @@ namespace ZenroNor.QuotingEngine.London
                     string[] parts = s.Split(new char[] { ';' });
                     if (parts.Length == 2)
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryAssociation"), WebUtility.HtmlEncode(parts[0]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryAssociation"), WebUtility.UrlEncode(parts[0]));
                         nAssociations++;
                     }
                 }
                 if (nAssociations == 0)
                 {
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryAssociation"), WebUtility.HtmlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryAssociation"), WebUtility.UrlEncode(""));
                 }
 
                 int nExtra = 0;
@@ -477,29 +477,29 @@ namespace ZenroNor.QuotingEngine.London
                 {
                     if (row.Business)
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherCompanyName"), WebUtility.HtmlEncode(row.CompanyName));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherLastName"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherFirstName"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherMiddleInitial"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherOccupation"), WebUtility.HtmlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherCompanyName"), WebUtility.UrlEncode(row.CompanyName));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherLastName"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherFirstName"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherMiddleInitial"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherOccupation"), WebUtility.UrlEncode(""));
                     }
                     else
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherCompanyName"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherLastName"), WebUtility.HtmlEncode(row.LastName));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherFirstName"), WebUtility.HtmlEncode(row.FirstName));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherMiddleInitial"), WebUtility.HtmlEncode(row.MiddleInitial));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherOccupation"), WebUtility.HtmlEncode(row.Occupation));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherCompanyName"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherLastName"), WebUtility.UrlEncode(row.LastName));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherFirstName"), WebUtility.UrlEncode(row.FirstName));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherMiddleInitial"), WebUtility.UrlEncode(row.MiddleInitial));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherOccupation"), WebUtility.UrlEncode(row.Occupation));
                     }
                     ++nExtra;
                 }
                 if (nExtra == 0)
                 {
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherCompanyName"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherLastName"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherFirstName"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherMiddleInitial"), WebUtility.HtmlEncode(""));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherOccupation"), WebUtility.HtmlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherCompanyName"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherLastName"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherFirstName"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherMiddleInitial"), WebUtility.UrlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherOccupation"), WebUtility.UrlEncode(""));
                 }
 
                 foreach (PeltaRoServerDataSet.AircraftRow row in serverDataSet.Aircraft)
@@ -554,37 +554,37 @@ namespace ZenroNor.QuotingEngine.London
                         if (row.TAAAvionics < 0) row.TAAAvionics = 0;
                         if (row.TAAAvionics > 4) row.TAAAvionics = 4;
 
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("registration"), WebUtility.HtmlEncode(row.RegistrationNumber));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("year"), WebUtility.HtmlEncode(row.Year));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("make"), WebUtility.HtmlEncode(((PeltaRoClientDataSet.LANSAVIK_Aircraft_ListRow)clientDataSet.LANSAVIK_Aircraft_List.Rows[0]).Make));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("model"), WebUtility.HtmlEncode(((PeltaRoClientDataSet.LANSAVIK_Aircraft_ListRow)clientDataSet.LANSAVIK_Aircraft_List.Rows[0]).Model));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("registration"), WebUtility.UrlEncode(row.RegistrationNumber));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("year"), WebUtility.UrlEncode(row.Year));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("make"), WebUtility.UrlEncode(((PeltaRoClientDataSet.LANSAVIK_Aircraft_ListRow)clientDataSet.LANSAVIK_Aircraft_List.Rows[0]).Make));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("model"), WebUtility.UrlEncode(((PeltaRoClientDataSet.LANSAVIK_Aircraft_ListRow)clientDataSet.LANSAVIK_Aircraft_List.Rows[0]).Model));
                         string[] acftTypes = new string[11] { "LAND", "SEA", "AMPHIBIOUS", "GLIDER", "BALLOON", "HELICOPTER", "BLIMP", "WARBIRD", "SKIPLANE", "LANDSEA", "LANDSEASKI" };
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("acftType"), WebUtility.HtmlEncode(acftTypes[row.Type]));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("crewSeats"), WebUtility.HtmlEncode(Convert.ToString(row.CrewSeats)));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("passengerSeats"), WebUtility.HtmlEncode(Convert.ToString(row.PassengerSeats)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("acftType"), WebUtility.UrlEncode(acftTypes[row.Type]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("crewSeats"), WebUtility.UrlEncode(Convert.ToString(row.CrewSeats)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("passengerSeats"), WebUtility.UrlEncode(Convert.ToString(row.PassengerSeats)));
                         String[] coverages = new String[4] { "FULLFLIGHT", "GROUNDANDTAXI", "NOTINMOTION", "NONE" };
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("coverage"), WebUtility.HtmlEncode(coverages[row.Coverage]));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hullValue"), WebUtility.HtmlEncode(Convert.ToString(row.HullValue)));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseIdentifier"), WebUtility.HtmlEncode(row.BaseIdentifier));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseName"), WebUtility.HtmlEncode(row.BaseName));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseLength"), WebUtility.HtmlEncode(Convert.ToString(row.BaseRunwayLength)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("coverage"), WebUtility.UrlEncode(coverages[row.Coverage]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hullValue"), WebUtility.UrlEncode(Convert.ToString(row.HullValue)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseIdentifier"), WebUtility.UrlEncode(row.BaseIdentifier));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseName"), WebUtility.UrlEncode(row.BaseName));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseLength"), WebUtility.UrlEncode(Convert.ToString(row.BaseRunwayLength)));
                         string[] baseSurfaces = new string[13] { "ASPHALT", "TURF", "GRAVEL", "LOOSEGRAVEL", "STEELMATS", "DIRT", "GRASS", "SAND", "PSP", "WATER", "TREATED", "CORAL", "CONCRETE" };
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseRunwaySurface"), WebUtility.HtmlEncode(baseSurfaces[row.BaseSurface]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseRunwaySurface"), WebUtility.UrlEncode(baseSurfaces[row.BaseSurface]));
                         string[] baseStorage = new string[4] { "UNKNOWN", "HANGARED", "MOORED", "TIED" };
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseStorage"), WebUtility.HtmlEncode(baseStorage[row.BaseStorage]));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseCity"), WebUtility.HtmlEncode(row.BaseCity));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseState"), WebUtility.HtmlEncode(row.BaseState));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseElevation"), WebUtility.HtmlEncode(Convert.ToString(row.BaseElevation)));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modifications"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.Modifications))));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseStorage"), WebUtility.UrlEncode(baseStorage[row.BaseStorage]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseCity"), WebUtility.UrlEncode(row.BaseCity));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseState"), WebUtility.UrlEncode(row.BaseState));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseElevation"), WebUtility.UrlEncode(Convert.ToString(row.BaseElevation)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modifications"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.Modifications))));
                         if (row.Modifications)
                         {
-                            form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modificationsComments"), WebUtility.HtmlEncode(row.ModificationsComments));
+                            form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modificationsComments"), WebUtility.UrlEncode(row.ModificationsComments));
                         }
                         else
                         {
-                            form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modificationsComments"), WebUtility.HtmlEncode(""));
+                            form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modificationsComments"), WebUtility.UrlEncode(""));
                         }
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("taaCertified"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.TAAQualification & 1))));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("taaCertified"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.TAAQualification & 1))));
                     }
                 }
 
@@ -595,58 +595,58 @@ namespace ZenroNor.QuotingEngine.London
                     if (row.Certificate < 0) row.Certificate = 0;
                     if (row.Certificate > 5) row.Certificate = 5;
 
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotLastName"), WebUtility.HtmlEncode(row.LastName));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotFirstName"), WebUtility.HtmlEncode(row.FirstName));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotMiddleInitial"), WebUtility.HtmlEncode(row.MiddleInitial));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotLastName"), WebUtility.UrlEncode(row.LastName));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotFirstName"), WebUtility.UrlEncode(row.FirstName));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotMiddleInitial"), WebUtility.UrlEncode(row.MiddleInitial));
                     if (row.Age == 0)
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthDay"), WebUtility.HtmlEncode(Convert.ToString(row.DateOfBirth.Day)));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthMonth"), WebUtility.HtmlEncode(Convert.ToString(row.DateOfBirth.Month)));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthYear"), WebUtility.HtmlEncode(Convert.ToString(row.DateOfBirth.Year)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthDay"), WebUtility.UrlEncode(Convert.ToString(row.DateOfBirth.Day)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthMonth"), WebUtility.UrlEncode(Convert.ToString(row.DateOfBirth.Month)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthYear"), WebUtility.UrlEncode(Convert.ToString(row.DateOfBirth.Year)));
                         TimeSpan age = DateTime.Today - row.DateOfBirth;
                         int iage = (int)(age.Days / 365.25);
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("age"), WebUtility.HtmlEncode(Convert.ToString(iage)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("age"), WebUtility.UrlEncode(Convert.ToString(iage)));
                     }
                     else
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthDay"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthMonth"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthYear"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("age"), WebUtility.HtmlEncode(Convert.ToString(row.Age)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthDay"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthMonth"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthYear"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("age"), WebUtility.UrlEncode(Convert.ToString(row.Age)));
                     }
                     String[] PilotCertificates = new String[6] { "STUDENT", "RECREATIONAL", "SPORT", "PRIVATE", "COMMERCIAL", "ATP" };
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("certificate"), WebUtility.HtmlEncode(PilotCertificates[row.Certificate]));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingCFI"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingCFI))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingInstrument"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingInstrument))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingSea"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingSea))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingMulti"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingMultiEngine))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingRotorcraft"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingRotorcraft))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("currentInMedical"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.CurrentInMedical))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("currentInRT"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.CurrentInRT))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("certificate"), WebUtility.UrlEncode(PilotCertificates[row.Certificate]));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingCFI"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingCFI))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingInstrument"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingInstrument))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingSea"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingSea))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingMulti"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingMultiEngine))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingRotorcraft"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.RatingRotorcraft))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("currentInMedical"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.CurrentInMedical))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("currentInRT"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.CurrentInRT))));
                     String[] PilotBFR = new String[3] { "NOTCURRENT", "0-12", "13-24" };
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("lastBFR"), WebUtility.HtmlEncode(PilotBFR[row.LastBFR]));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("schoolCode"), WebUtility.HtmlEncode(Convert.ToString(row.School)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("manufactGFSchoolLeastYear"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.MakeSchoolLast12))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyLosses"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.HistoryLosses))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyIncidentsLast3"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.HistoryIncidentsLast3))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyIncidentsLast5"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.HistoryIncidentsLast5))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyIncidentsComments"), WebUtility.HtmlEncode(row.HistoryIncidentsComments));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medicalLimitations"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.MedicalLimitations))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medWaiverDetails"), WebUtility.HtmlEncode(row.MedicalComments));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("limitationsFARLast3"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.LimitationsFARLast3))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("limitationsViolationsComments"), WebUtility.HtmlEncode(row.LimitationsViolationsComments));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsReckless"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsReckless))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsInfluence"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsInfluence))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsDwi"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsDWI))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsDrugs"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsUseDrugs))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsAircraftDrugsAlcohol"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsACDrugs))));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursTotal"), WebUtility.HtmlEncode(Convert.ToString(row.HoursTotal)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursLast12"), WebUtility.HtmlEncode(Convert.ToString(row.HoursLast12)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursTailwheel"), WebUtility.HtmlEncode(Convert.ToString(row.HoursTailwheel)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursRetracts"), WebUtility.HtmlEncode(Convert.ToString(row.HoursRetracts)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursFloats"), WebUtility.HtmlEncode(Convert.ToString(row.HoursFloats)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursMultiengine"), WebUtility.HtmlEncode(Convert.ToString(row.HoursMultiEngine)));
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursRotorwing"), WebUtility.HtmlEncode(Convert.ToString(row.HoursRotorwing)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("lastBFR"), WebUtility.UrlEncode(PilotBFR[row.LastBFR]));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("schoolCode"), WebUtility.UrlEncode(Convert.ToString(row.School)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("manufactGFSchoolLeastYear"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.MakeSchoolLast12))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyLosses"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.HistoryLosses))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyIncidentsLast3"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.HistoryIncidentsLast3))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyIncidentsLast5"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.HistoryIncidentsLast5))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyIncidentsComments"), WebUtility.UrlEncode(row.HistoryIncidentsComments));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medicalLimitations"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.MedicalLimitations))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medWaiverDetails"), WebUtility.UrlEncode(row.MedicalComments));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("limitationsFARLast3"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.LimitationsFARLast3))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("limitationsViolationsComments"), WebUtility.UrlEncode(row.LimitationsViolationsComments));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsReckless"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsReckless))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsInfluence"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsInfluence))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsDwi"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsDWI))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsDrugs"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsUseDrugs))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsAircraftDrugsAlcohol"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(row.ArrestsACDrugs))));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursTotal"), WebUtility.UrlEncode(Convert.ToString(row.HoursTotal)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursLast12"), WebUtility.UrlEncode(Convert.ToString(row.HoursLast12)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursTailwheel"), WebUtility.UrlEncode(Convert.ToString(row.HoursTailwheel)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursRetracts"), WebUtility.UrlEncode(Convert.ToString(row.HoursRetracts)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursFloats"), WebUtility.UrlEncode(Convert.ToString(row.HoursFloats)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursMultiengine"), WebUtility.UrlEncode(Convert.ToString(row.HoursMultiEngine)));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursRotorwing"), WebUtility.UrlEncode(Convert.ToString(row.HoursRotorwing)));
 
                     int i = 0;
                     bool noneIn2 = false;
@@ -657,9 +657,9 @@ namespace ZenroNor.QuotingEngine.London
                         {
                             if (row.HoursAC1IsPilot)
                             {
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(ordinal)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(row.HoursAC1Total)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(ordinal)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(row.HoursAC1Total)));
                                 noneIn2 = true;
                             }
                             break;
@@ -673,9 +673,9 @@ namespace ZenroNor.QuotingEngine.London
                         {
                             if (row.HoursAC2IsPilot)
                             {
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(ordinal)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(row.HoursAC2Total)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(ordinal)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(row.HoursAC2Total)));
                                 noneIn2 = true;
                             }
                             break;
@@ -689,9 +689,9 @@ namespace ZenroNor.QuotingEngine.London
                         {
                             if (row.HoursAC3IsPilot)
                             {
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(ordinal)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(row.HoursAC3Total)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(ordinal)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(row.HoursAC3Total)));
                                 noneIn2 = true;
                             }
                             break;
@@ -705,9 +705,9 @@ namespace ZenroNor.QuotingEngine.London
                         {
                             if (row.HoursAC4IsPilot)
                             {
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(ordinal)));
-                                form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(row.HoursAC4Total)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(ordinal)));
+                                form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(row.HoursAC4Total)));
                                 noneIn2 = true;
                             }
                             break;
@@ -716,9 +716,9 @@ namespace ZenroNor.QuotingEngine.London
                     }
                     if (!noneIn2)
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(""));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(ordinal)));
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(""));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(ordinal)));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(""));
                     }
 
                     ++ordinal;
@@ -739,7 +739,7 @@ namespace ZenroNor.QuotingEngine.London
                 {
                     if ((currentQuote.Liability & liabilityBit) != 0)
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("liability"), WebUtility.HtmlEncode(liabilities[liabilityIndex]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("liability"), WebUtility.UrlEncode(liabilities[liabilityIndex]));
                         ++nAdded;
                     }
                     liabilityBit = liabilityBit << 1;
@@ -748,14 +748,14 @@ namespace ZenroNor.QuotingEngine.London
                 while (liabilityIndex < 15);
                 if (nAdded == 0)
                 {
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("liability"), WebUtility.HtmlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("liability"), WebUtility.UrlEncode(""));
                 }
                 nAdded = 0;
                 do
                 {
                     if ((currentQuote.Medical & medicalBit) != 0)
                     {
-                        form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medical"), WebUtility.HtmlEncode(medicals[medicalIndex]));
+                        form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medical"), WebUtility.UrlEncode(medicals[medicalIndex]));
                         ++nAdded;
                     }
                     medicalBit = medicalBit << 1;
@@ -764,7 +764,7 @@ namespace ZenroNor.QuotingEngine.London
                 while (medicalIndex < 8);
                 if (nAdded == 0)
                 {
-                    form.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medical"), WebUtility.HtmlEncode(""));
+                    form.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medical"), WebUtility.UrlEncode(""));
                 }
 
                 if (!Directory.Exists(appDataFolder))

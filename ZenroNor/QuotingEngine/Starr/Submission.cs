@@ -563,19 +563,18 @@ namespace ZenroNor.QuotingEngine.Starr
                 insurance_CompaniesTableAdapter.Fill(clientDataSet.Insurance_Companies);
                 aircraft_Make_Cross_ReferenceTableAdapter.Fill(clientDataSet._Aircraft_Make_Cross_Reference);
 
-                // Every name and value goes through HtmlEncode, and the pairs are joined with '&'
-                // into a form-urlencoded body. Later, the ASCII encoding turns each non-ASCII
-                // character into '?'.
-                sb.AppendFormat("{0}={1}", WebUtility.HtmlEncode("userName"), WebUtility.HtmlEncode(userName));
+                // Every name and value goes through UrlEncode, and the pairs are joined with '&'
+                // into a form-urlencoded body.
+                sb.AppendFormat("{0}={1}", WebUtility.UrlEncode("userName"), WebUtility.UrlEncode(userName));
 
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("password"), WebUtility.HtmlEncode(password));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("password"), WebUtility.UrlEncode(password));
 
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("contactName"), WebUtility.HtmlEncode(producerName));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("contactName"), WebUtility.UrlEncode(producerName));
                 // The numbers stored in the row are used directly as indexes into fixed tables of
                 // codes that the service accepts. The order of each table has to match the
                 // numbering used when the value was stored. An index outside the table throws an
                 // exception, which is caught at the end of this method.
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("quoteType"), WebUtility.HtmlEncode(new string[] { "INDIVIDUAL", "CORPORATION", "PARTNERSHIP", "LLC", "NON-PROFIT" }[row.Type]));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("quoteType"), WebUtility.UrlEncode(new string[] { "INDIVIDUAL", "CORPORATION", "PARTNERSHIP", "LLC", "NON-PROFIT" }[row.Type]));
                 string insuringCompanyName = "";
                 PeltaRoClientDataSet.Insurance_CompaniesRow icrow =
                     clientDataSet.Insurance_Companies.FindByGUID(row.CurrentMarket);
@@ -583,35 +582,35 @@ namespace ZenroNor.QuotingEngine.Starr
                 {
                     insuringCompanyName = icrow.Company_Name;
                 }
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("currentMarket"), WebUtility.HtmlEncode(insuringCompanyName));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("expirationDay"), WebUtility.HtmlEncode(row.ExpirationDate.Day.ToString()));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("expirationMonth"), WebUtility.HtmlEncode(row.ExpirationDate.Month.ToString()));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("expirationYear"), WebUtility.HtmlEncode(row.ExpirationDate.Year.ToString()));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("use"),
-                    WebUtility.HtmlEncode(new string[] { "NOTSPECIFIED", "CROPDUSTING", "SKYDIVING", "AEROBATICS", "PLEASUREANDBUSINESS", "INDUSTRIALAID", "COMMERCIAL" }[row.Usage]));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("comments"), WebUtility.HtmlEncode(row.Comments));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("currentMarket"), WebUtility.UrlEncode(insuringCompanyName));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("expirationDay"), WebUtility.UrlEncode(row.ExpirationDate.Day.ToString()));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("expirationMonth"), WebUtility.UrlEncode(row.ExpirationDate.Month.ToString()));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("expirationYear"), WebUtility.UrlEncode(row.ExpirationDate.Year.ToString()));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("use"),
+                    WebUtility.UrlEncode(new string[] { "NOTSPECIFIED", "CROPDUSTING", "SKYDIVING", "AEROBATICS", "PLEASUREANDBUSINESS", "INDUSTRIALAID", "COMMERCIAL" }[row.Usage]));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("comments"), WebUtility.UrlEncode(row.Comments));
 
                 // A Type of 0 is the individual quote type, so the person's name fields are sent
                 // and the company name is left empty. Every other type sends only the company
                 // name. All four keys are always present.
                 if (row.Type != 0)
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryCompanyName"), WebUtility.HtmlEncode(row.PrimaryCompanyName));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryLastName"), WebUtility.HtmlEncode(""));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryFirstName"), WebUtility.HtmlEncode(""));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryMiddleInitial"), WebUtility.HtmlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryCompanyName"), WebUtility.UrlEncode(row.PrimaryCompanyName));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryLastName"), WebUtility.UrlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryFirstName"), WebUtility.UrlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryMiddleInitial"), WebUtility.UrlEncode(""));
                 }
                 else
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryCompanyName"), WebUtility.HtmlEncode(""));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryLastName"), WebUtility.HtmlEncode(row.PrimaryLastName));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryFirstName"), WebUtility.HtmlEncode(row.PrimaryFirstName));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryMiddleInitial"), WebUtility.HtmlEncode(row.PrimaryMiddleInitial));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryCompanyName"), WebUtility.UrlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryLastName"), WebUtility.UrlEncode(row.PrimaryLastName));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryFirstName"), WebUtility.UrlEncode(row.PrimaryFirstName));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryMiddleInitial"), WebUtility.UrlEncode(row.PrimaryMiddleInitial));
                 }
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryAddress"), WebUtility.HtmlEncode(row.PrimaryAddress));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryCity"), WebUtility.HtmlEncode(row.PrimaryCity));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryState"), WebUtility.HtmlEncode(row.PrimaryState));
-                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryZip"), WebUtility.HtmlEncode(row.PrimaryZipCode));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryAddress"), WebUtility.UrlEncode(row.PrimaryAddress));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryCity"), WebUtility.UrlEncode(row.PrimaryCity));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryState"), WebUtility.UrlEncode(row.PrimaryState));
+                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryZip"), WebUtility.UrlEncode(row.PrimaryZipCode));
                 // Each membership entry is "name;other", and only entries with exactly two parts
                 // are sent, using the name part. If no entry qualifies, one empty
                 // "primaryAssociation" is sent.
@@ -622,40 +621,40 @@ namespace ZenroNor.QuotingEngine.Starr
                     string[] member = s.Split(new char[] { ';' });
                     if (member.Length == 2)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryAssociation"), WebUtility.HtmlEncode(member[0]));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryAssociation"), WebUtility.UrlEncode(member[0]));
                         nMemberships++;
                     }
                 }
                 if (nMemberships == 0)
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("primaryAssociation"), WebUtility.HtmlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("primaryAssociation"), WebUtility.UrlEncode(""));
                 }
                 int nInsureds = 0;
                 foreach (PeltaRoServerDataSet.Named_InsuredsRow irow in serverDataSet.Named_Insureds)
                 {
                     if (irow.Business)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherCompanyName"), WebUtility.HtmlEncode(irow.CompanyName));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherLastName"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherFirstName"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherMiddleInitial"), WebUtility.HtmlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherCompanyName"), WebUtility.UrlEncode(irow.CompanyName));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherLastName"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherFirstName"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherMiddleInitial"), WebUtility.UrlEncode(""));
                     }
                     else
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherCompanyName"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherLastName"), WebUtility.HtmlEncode(irow.LastName));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherFirstName"), WebUtility.HtmlEncode(irow.FirstName));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherMiddleInitial"), WebUtility.HtmlEncode(irow.MiddleInitial));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherCompanyName"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherLastName"), WebUtility.UrlEncode(irow.LastName));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherFirstName"), WebUtility.UrlEncode(irow.FirstName));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherMiddleInitial"), WebUtility.UrlEncode(irow.MiddleInitial));
                     }
                     nInsureds++;
                 }
                 // With no extra named insureds, one empty set of the four fields is still sent.
                 if (nInsureds == 0)
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherCompanyName"), WebUtility.HtmlEncode(""));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherLastName"), WebUtility.HtmlEncode(""));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherFirstName"), WebUtility.HtmlEncode(""));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("otherMiddleInitial"), WebUtility.HtmlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherCompanyName"), WebUtility.UrlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherLastName"), WebUtility.UrlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherFirstName"), WebUtility.UrlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("otherMiddleInitial"), WebUtility.UrlEncode(""));
                 }
                 // The form repeats the same keys once for each aircraft, so the service reads the
                 // fields of one aircraft as a group in this fixed order. Changing the order of the
@@ -711,104 +710,104 @@ namespace ZenroNor.QuotingEngine.Starr
                     }
                     else if (clientDataSet.Starr_Aircraft_List.Count > 0)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("registration"), 
-                            WebUtility.HtmlEncode(arow.RegistrationNumber));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("year"), WebUtility.HtmlEncode(arow.Year));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("registration"), 
+                            WebUtility.UrlEncode(arow.RegistrationNumber));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("year"), WebUtility.UrlEncode(arow.Year));
                         // When several catalogue rows match, the ID of the first one is sent.
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modelId"), WebUtility.HtmlEncode(
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modelId"), WebUtility.UrlEncode(
                             Convert.ToString(((PeltaRoClientDataSet.Starr_Aircraft_ListRow)clientDataSet.Starr_Aircraft_List.Rows[0]).AircraftCodeID)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("type"),
-                            WebUtility.HtmlEncode(new string[] { "LAND", "SEA", "AMPHIBIOUS", "GLIDER", "BALLOON", "HELICOPTER", "BLIMP", "WARBIRD", "SKIPLANE", "LANDSEA", "LANDSEASKI" }[arow.Type]));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("crewSeats"), WebUtility.HtmlEncode(Convert.ToString(arow.CrewSeats)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("passengerSeats"), WebUtility.HtmlEncode(Convert.ToString(arow.PassengerSeats)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("coverage"),
-                            WebUtility.HtmlEncode(new string[] { "FULLFLIGHT", "GROUNDANDTAXI", "NOTINMOTION", "NONE" }[arow.Coverage]));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hullValue"), WebUtility.HtmlEncode(Convert.ToString(arow.HullValue)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseIdentifier"), WebUtility.HtmlEncode(arow.BaseIdentifier));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseRunwaySurface"),
-                            WebUtility.HtmlEncode(new string[] { "ASPHALT", "TURF", "GRAVEL", "LOOSEGRAVEL", "STEELMATS", "DIRT", "GRASS", "SAND", "PSP", "WATER", "TREATED", "CORAL", "CONCRETE" }[arow.BaseSurface]));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseStorage"),
-                            WebUtility.HtmlEncode(new string[] { "UNKNOWN", "HANGARED", "MOORED", "TIED" }[arow.BaseStorage]));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("baseState"), WebUtility.HtmlEncode(arow.BaseState));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("type"),
+                            WebUtility.UrlEncode(new string[] { "LAND", "SEA", "AMPHIBIOUS", "GLIDER", "BALLOON", "HELICOPTER", "BLIMP", "WARBIRD", "SKIPLANE", "LANDSEA", "LANDSEASKI" }[arow.Type]));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("crewSeats"), WebUtility.UrlEncode(Convert.ToString(arow.CrewSeats)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("passengerSeats"), WebUtility.UrlEncode(Convert.ToString(arow.PassengerSeats)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("coverage"),
+                            WebUtility.UrlEncode(new string[] { "FULLFLIGHT", "GROUNDANDTAXI", "NOTINMOTION", "NONE" }[arow.Coverage]));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hullValue"), WebUtility.UrlEncode(Convert.ToString(arow.HullValue)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseIdentifier"), WebUtility.UrlEncode(arow.BaseIdentifier));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseRunwaySurface"),
+                            WebUtility.UrlEncode(new string[] { "ASPHALT", "TURF", "GRAVEL", "LOOSEGRAVEL", "STEELMATS", "DIRT", "GRASS", "SAND", "PSP", "WATER", "TREATED", "CORAL", "CONCRETE" }[arow.BaseSurface]));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseStorage"),
+                            WebUtility.UrlEncode(new string[] { "UNKNOWN", "HANGARED", "MOORED", "TIED" }[arow.BaseStorage]));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("baseState"), WebUtility.UrlEncode(arow.BaseState));
                         // The custom format "{0:Y;;N}" turns the value 1 into "Y" and 0 into "N".
                         // Each bool goes through Convert.ToInt16 first, so true gives 1 and false
                         // gives 0.
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modifications"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(arow.Modifications))));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modifications"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(arow.Modifications))));
                         if (arow.Modifications)
                         {
-                            sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modificationsComments"), WebUtility.HtmlEncode(arow.ModificationsComments));
+                            sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modificationsComments"), WebUtility.UrlEncode(arow.ModificationsComments));
                         }
                         else
                         {
-                            sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("modificationsComments"), WebUtility.HtmlEncode(""));
+                            sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("modificationsComments"), WebUtility.UrlEncode(""));
                         }
                         // Only the lowest bit of TAAQualification counts here. For example, a
                         // value of 3 sends "Y" and a value of 2 sends "N".
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("taaCertified"), 
-                            WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(arow.TAAQualification & 1))));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("taaCertified"), 
+                            WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(arow.TAAQualification & 1))));
                     }
                 }
                 int j = 0;
                 foreach (PeltaRoServerDataSet.PilotsRow prow in this.serverDataSet.Pilots)
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotLastName"), WebUtility.HtmlEncode(prow.LastName));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotFirstName"), WebUtility.HtmlEncode(prow.FirstName));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotMiddleInitial"), WebUtility.HtmlEncode(prow.MiddleInitial));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotLastName"), WebUtility.UrlEncode(prow.LastName));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotFirstName"), WebUtility.UrlEncode(prow.FirstName));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotMiddleInitial"), WebUtility.UrlEncode(prow.MiddleInitial));
                     // An Age of 0 means the age is worked out from DateOfBirth. Any other Age is
                     // sent as it is, with the birth date fields left empty.
                     if (prow.Age == 0)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthDay"), WebUtility.HtmlEncode(Convert.ToString(prow.DateOfBirth.Day)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthMonth"), WebUtility.HtmlEncode(Convert.ToString(prow.DateOfBirth.Month)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthYear"), WebUtility.HtmlEncode(Convert.ToString(prow.DateOfBirth.Year)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthDay"), WebUtility.UrlEncode(Convert.ToString(prow.DateOfBirth.Day)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthMonth"), WebUtility.UrlEncode(Convert.ToString(prow.DateOfBirth.Month)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthYear"), WebUtility.UrlEncode(Convert.ToString(prow.DateOfBirth.Year)));
                         TimeSpan tsAge = DateTime.Today - prow.DateOfBirth;
                         // Whole days are divided by 365.25 and the result is cut down to an
                         // integer. For example, 14610 days gives 40. A birthday today or yesterday
                         // can still come out one year short.
                         int nAge = (int)(tsAge.Days / 365.25);
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("age"), WebUtility.HtmlEncode(Convert.ToString(nAge)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("age"), WebUtility.UrlEncode(Convert.ToString(nAge)));
                     }
                     else
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthDay"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthMonth"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("birthYear"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("age"), WebUtility.HtmlEncode(Convert.ToString(prow.Age)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthDay"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthMonth"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("birthYear"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("age"), WebUtility.UrlEncode(Convert.ToString(prow.Age)));
                     }
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("certificate"),
-                        WebUtility.HtmlEncode(new string[] { "STUDENT", "RECREATIONAL", "SPORT", "PRIVATE", "COMMERCIAL", "ATP" }[prow.Certificate]));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingCFI"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingCFI))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingInstrument"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingInstrument))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingSea"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingSea))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingMulti"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingMultiEngine))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("ratingRotorcraft"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingRotorcraft))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("currentInMedical"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.CurrentInMedical))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("currentInRT"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.CurrentInRT))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("lastBFR"), 
-                        WebUtility.HtmlEncode(new string[] { "NOTCURRENT", "0-12", "13-24" }[prow.LastBFR]));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("schoolCode"), WebUtility.HtmlEncode(Convert.ToString(prow.School)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("manufactGFSchoolLeastYear"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.MakeSchoolLast12))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyLosses"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.HistoryLosses))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyIncidentsLast3"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.HistoryIncidentsLast3))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyIncidentsLast5"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.HistoryIncidentsLast5))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("historyIncidentsComments"), WebUtility.HtmlEncode(prow.HistoryIncidentsComments));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medicalLimitations"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.MedicalLimitations))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medWaiversOther"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.MedicalOther))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medWaiverDetails"), WebUtility.HtmlEncode(prow.MedicalComments));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("limitationsFARLast3"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.LimitationsFARLast3))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("limitationsViolationsComments"), WebUtility.HtmlEncode(prow.LimitationsViolationsComments));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsReckless"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsReckless))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsInfluence"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsInfluence))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsDwi"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsDWI))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsDrugs"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsUseDrugs))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("arrestsAircraftDrugsAlcohol"), WebUtility.HtmlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsACDrugs))));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursTotal"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursTotal)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursLast12"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursLast12)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursTailwheel"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursTailwheel)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursRetracts"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursRetracts)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursFloats"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursFloats)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursMultiengine"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursMultiEngine)));
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("hoursRotorwing"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursRotorwing)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("certificate"),
+                        WebUtility.UrlEncode(new string[] { "STUDENT", "RECREATIONAL", "SPORT", "PRIVATE", "COMMERCIAL", "ATP" }[prow.Certificate]));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingCFI"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingCFI))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingInstrument"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingInstrument))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingSea"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingSea))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingMulti"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingMultiEngine))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("ratingRotorcraft"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.RatingRotorcraft))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("currentInMedical"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.CurrentInMedical))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("currentInRT"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.CurrentInRT))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("lastBFR"), 
+                        WebUtility.UrlEncode(new string[] { "NOTCURRENT", "0-12", "13-24" }[prow.LastBFR]));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("schoolCode"), WebUtility.UrlEncode(Convert.ToString(prow.School)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("manufactGFSchoolLeastYear"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.MakeSchoolLast12))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyLosses"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.HistoryLosses))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyIncidentsLast3"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.HistoryIncidentsLast3))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyIncidentsLast5"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.HistoryIncidentsLast5))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("historyIncidentsComments"), WebUtility.UrlEncode(prow.HistoryIncidentsComments));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medicalLimitations"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.MedicalLimitations))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medWaiversOther"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.MedicalOther))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medWaiverDetails"), WebUtility.UrlEncode(prow.MedicalComments));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("limitationsFARLast3"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.LimitationsFARLast3))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("limitationsViolationsComments"), WebUtility.UrlEncode(prow.LimitationsViolationsComments));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsReckless"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsReckless))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsInfluence"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsInfluence))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsDwi"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsDWI))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsDrugs"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsUseDrugs))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("arrestsAircraftDrugsAlcohol"), WebUtility.UrlEncode(string.Format("{0:Y;;N}", Convert.ToInt16(prow.ArrestsACDrugs))));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursTotal"), WebUtility.UrlEncode(Convert.ToString(prow.HoursTotal)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursLast12"), WebUtility.UrlEncode(Convert.ToString(prow.HoursLast12)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursTailwheel"), WebUtility.UrlEncode(Convert.ToString(prow.HoursTailwheel)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursRetracts"), WebUtility.UrlEncode(Convert.ToString(prow.HoursRetracts)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursFloats"), WebUtility.UrlEncode(Convert.ToString(prow.HoursFloats)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursMultiengine"), WebUtility.UrlEncode(Convert.ToString(prow.HoursMultiEngine)));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("hoursRotorwing"), WebUtility.UrlEncode(Convert.ToString(prow.HoursRotorwing)));
                     int i = 0;
                     bool done = false;
                     // The four hour slots (AC1 to AC4) are each matched against the aircraft table
@@ -822,9 +821,9 @@ namespace ZenroNor.QuotingEngine.Starr
                         {
                             if (prow.HoursAC1IsPilot)
                             {
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(j)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursAC1Total)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(j)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(prow.HoursAC1Total)));
                                 done = true;
                             }
                             // The search stops at the first GUID match, even when the slot is not
@@ -840,9 +839,9 @@ namespace ZenroNor.QuotingEngine.Starr
                         {
                             if (prow.HoursAC2IsPilot)
                             {
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(j)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursAC2Total)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(j)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(prow.HoursAC2Total)));
                                 done = true;
                             }
                             break;
@@ -856,9 +855,9 @@ namespace ZenroNor.QuotingEngine.Starr
                         {
                             if (prow.HoursAC3IsPilot)
                             {
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(j)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursAC3Total)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(j)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(prow.HoursAC3Total)));
                                 done = true;
                             }
                             break;
@@ -872,9 +871,9 @@ namespace ZenroNor.QuotingEngine.Starr
                         {
                             if (prow.HoursAC4IsPilot)
                             {
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(Convert.ToString(i)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(j)));
-                                sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(Convert.ToString(prow.HoursAC4Total)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(Convert.ToString(i)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(j)));
+                                sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(Convert.ToString(prow.HoursAC4Total)));
                                 done = true;
                             }
                             break;
@@ -885,9 +884,9 @@ namespace ZenroNor.QuotingEngine.Starr
                     // still sent. This way every pilot carries its pilotOrdinal.
                     if (!done)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftOrdinal"), WebUtility.HtmlEncode(""));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("pilotOrdinal"), WebUtility.HtmlEncode(Convert.ToString(j)));
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("aircraftPilotHoursTotal"), WebUtility.HtmlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftOrdinal"), WebUtility.UrlEncode(""));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("pilotOrdinal"), WebUtility.UrlEncode(Convert.ToString(j)));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("aircraftPilotHoursTotal"), WebUtility.UrlEncode(""));
                     }
                     j++;
                 }
@@ -903,8 +902,8 @@ namespace ZenroNor.QuotingEngine.Starr
                     // Every set bit adds its own repeated "liability" field.
                     if ((row.Liability & flag) != 0)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("liability"),
-                            WebUtility.HtmlEncode(new string[] { "250000/0", "250000/50000", "300000/100000",
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("liability"),
+                            WebUtility.UrlEncode(new string[] { "250000/0", "250000/50000", "300000/100000",
                             "500000/0", "500000/50000", "500000/100000", "1000000/0", "1000000/50000",
                             "1000000/100000", "1000000/200000", "1000000/250000",
                             "1000000/1000000", "2000000/250000", "2000000/2000000", "2000000/200000" }[i0]));
@@ -917,7 +916,7 @@ namespace ZenroNor.QuotingEngine.Starr
                 // empty.
                 if (nLiabilatySelections == 0)
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("liability"), WebUtility.HtmlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("liability"), WebUtility.UrlEncode(""));
                 }
                 flag = 1;
                 i0 = 0;
@@ -930,8 +929,8 @@ namespace ZenroNor.QuotingEngine.Starr
                     // reused here.
                     if ((row.Medical & flag) != 0)
                     {
-                        sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medical"),
-                            WebUtility.HtmlEncode(new string[] { "0", "500", "1000", "2000", "2500", "3000", "5000", "10000" }[i0]));
+                        sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medical"),
+                            WebUtility.UrlEncode(new string[] { "0", "500", "1000", "2000", "2500", "3000", "5000", "10000" }[i0]));
                         nLiabilatySelections++;
                     }
                     flag = flag << 1;
@@ -940,7 +939,7 @@ namespace ZenroNor.QuotingEngine.Starr
                 // The "medical" key is always present, even when no bit is set.
                 if (nLiabilatySelections == 0)
                 {
-                    sb.AppendFormat("&{0}={1}", WebUtility.HtmlEncode("medical"), WebUtility.HtmlEncode(""));
+                    sb.AppendFormat("&{0}={1}", WebUtility.UrlEncode("medical"), WebUtility.UrlEncode(""));
                 }
 
                 // The folder is checked again because it may have been removed after the

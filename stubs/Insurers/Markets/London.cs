@@ -1,6 +1,6 @@
 // Stand-in for London Aviation's submission service: https://services.londonaviation.net/submissions/
 // foxisapi.dll/aq.aq.submission, which takes the form QuotingEngine/London/Submission.cs (PrepareForm,
-// SendForm) posts: name=value pairs joined by '&', each HTML-encoded rather than URL-encoded, with one
+// SendForm) posts: name=value pairs joined by '&', each URL-encoded, with one
 // group of fields per aircraft ("registration" first) and per pilot ("pilotLastName" first). It answers
 // with the XML ParseResult reads: ControlNumber and QuoteUrl on success, ValidationErrors/Message when
 // the submission lacks what the market needs. Any credentials are accepted. The reply must not start
@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
 namespace InsurerStandIn.Markets
@@ -49,17 +48,16 @@ namespace InsurerStandIn.Markets
             return Answer(number, url, errors);
         }
 
-        /// <summary>The pairs in order (names repeat per aircraft and pilot), HTML-decoded. A pair starts at each '&amp;'
-        /// followed by a name and '='; an entity such as "&amp;amp;" has its ';' before any '='.</summary>
+        /// <summary>The pairs in order (names repeat per aircraft and pilot), URL-decoded.</summary>
         private static List<KeyValuePair<string, string>> Fields(string body)
         {
             List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
-            foreach (string pair in Regex.Split(body, "&(?=[A-Za-z][A-Za-z0-9]*=)").Where(p => p.Length > 0))
+            foreach (string pair in body.Split('&').Where(p => p.Length > 0))
             {
                 int equals = pair.IndexOf('=');
                 string name = equals < 0 ? pair : pair.Substring(0, equals);
                 string value = equals < 0 ? "" : pair.Substring(equals + 1);
-                fields.Add(new KeyValuePair<string, string>(WebUtility.HtmlDecode(name), WebUtility.HtmlDecode(value)));
+                fields.Add(new KeyValuePair<string, string>(WebUtility.UrlDecode(name), WebUtility.UrlDecode(value)));
             }
             return fields;
         }
