@@ -16,8 +16,8 @@ namespace ZenroNor.QuotingEngine.Phoenix
 {
   internal class Submission
   {
-    private   static BasicHttpBinding basicBinding = new BasicHttpBinding(BasicHttpSecurityMode.None);
-    private   static EndpointAddress serviceAddress = new System.ServiceModel.EndpointAddress("http://webservices.quoting.example/QuoteWebservice/Service1.asmx");
+    private   static BasicHttpBinding basicBinding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+    private   static EndpointAddress serviceAddress = new System.ServiceModel.EndpointAddress("https://webservices.quoting.example/QuoteWebservice/Service1.asmx");
     private   static string appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\TelreBex\\PeltaRo\\Phoenix";
 
     private   ZenroNor.PhoenixQuotingService.Service1SoapClient phoenixQuotingClient;

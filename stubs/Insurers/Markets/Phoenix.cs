@@ -1,5 +1,5 @@
 // Stand-in for Phoenix's quoting service: the ASMX web service
-// http://webservices.quoting.example/QuoteWebservice/Service1.asmx (SOAP 1.1). Its one operation, GetXML,
+// https://webservices.quoting.example/QuoteWebservice/Service1.asmx (SOAP 1.1). Its one operation, GetXML,
 // takes a QuoteRequest document and answers a QuoteResponse document: the new quote's number and the
 // link to its PDF, or ErrorMessage elements when the request lacks what the market needs to rate it.
 using System;
