@@ -30,7 +30,7 @@ namespace ZenroNor.Tests
                 yield return new object[] { "LANSAVIK", "https://broker.usau.com/main/home.aspx", "LogOn", "<title>usau.com | Home</title>" };
                 yield return new object[] { "LANVORA", "http://elad.aigaviation.com/LANVORAAdmin.asp", "LANVORAAdmin", "<title>eLAD Administration</title>" };
                 yield return new object[] { "London", "https://services.londonaviation.net/lauwebops/foxisapi.dll/home.home1.login2", "LogOnRedirect", "home.home1.welcome" };
-                yield return new object[] { "Menger", "https://agent:secret@www.mengerus.com/newfiles/uwhlp.php", "LogOn", "<title>Subscriber Services 1</title>" };
+                yield return new object[] { "Menger", "https://www.mengerus.com/newfiles/uwhlp.php", "LogOn", "<title>Subscriber Services 1</title>" };
             }
         }
 

@@ -220,8 +220,9 @@ namespace ZenroNor.QuotingEngine.Menger
 				frm.StartPosition = FormStartPosition.CenterScreen;
 				frm.Show();
 
-				// Go to the site
-				frm.webBrowser.Navigate("https://" + userName + ":" + password + "@www.mengerus.com/newfiles/uwhlp.php");
+				// Go to the site, with the credentials in the Basic authorization header rather than in the address
+				frm.webBrowser.Navigate("https://www.mengerus.com/newfiles/uwhlp.php", "", null,
+					"Authorization: Basic " + System.Convert.ToBase64String(Encoding.Default.GetBytes(string.Format("{0}:{1}", userName, password))) + "\r\n");
 			}
 
 			return true;
