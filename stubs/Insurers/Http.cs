@@ -23,6 +23,9 @@ namespace InsurerStandIn
         /// <summary>The body's form fields (application/x-www-form-urlencoded), decoded.</summary>
         public Dictionary<string, string> Form { get { return Fields(Text); } }
 
+        /// <summary>The body's form pairs in order, decoded; a name may come more than once.</summary>
+        public List<KeyValuePair<string, string>> FormPairs { get { return Pairs(Text); } }
+
         /// <summary>The query's fields, decoded.</summary>
         public Dictionary<string, string> QueryFields { get { return Fields(Query); } }
 
@@ -46,13 +49,21 @@ namespace InsurerStandIn
         private static Dictionary<string, string> Fields(string text)
         {
             Dictionary<string, string> fields = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (KeyValuePair<string, string> pair in Pairs(text))
+                fields[pair.Key] = pair.Value;
+            return fields;
+        }
+
+        private static List<KeyValuePair<string, string>> Pairs(string text)
+        {
+            List<KeyValuePair<string, string>> pairs = new List<KeyValuePair<string, string>>();
             foreach (string pair in text.Split('&').Where(p => p.Length > 0))
             {
                 int equals = pair.IndexOf('=');
                 string name = WebUtility.UrlDecode(equals < 0 ? pair : pair.Substring(0, equals));
-                fields[name] = equals < 0 ? "" : WebUtility.UrlDecode(pair.Substring(equals + 1));
+                pairs.Add(new KeyValuePair<string, string>(name, equals < 0 ? "" : WebUtility.UrlDecode(pair.Substring(equals + 1))));
             }
-            return fields;
+            return pairs;
         }
     }
 

@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Xml.Linq;
 
 namespace InsurerStandIn.Markets
@@ -28,7 +27,7 @@ namespace InsurerStandIn.Markets
             if (request.Method != "POST")
                 return HttpResponse.Error(405, "Method Not Allowed");
 
-            List<KeyValuePair<string, string>> fields = Fields(request.Text);
+            List<KeyValuePair<string, string>> fields = request.FormPairs;
             Func<string, string> first = name => fields.Where(f => f.Key == name).Select(f => f.Value.Trim()).FirstOrDefault() ?? "";
             Func<string, int> count = name => fields.Count(f => f.Key == name);
 
@@ -45,20 +44,6 @@ namespace InsurerStandIn.Markets
             string url;
             string number = Quotes.Issue("Starr", Host, out url);
             return Answer(number, url, errors);
-        }
-
-        /// <summary>The pairs in order (names repeat per aircraft and pilot), URL-decoded.</summary>
-        private static List<KeyValuePair<string, string>> Fields(string body)
-        {
-            List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
-            foreach (string pair in body.Split('&').Where(p => p.Length > 0))
-            {
-                int equals = pair.IndexOf('=');
-                string name = equals < 0 ? pair : pair.Substring(0, equals);
-                string value = equals < 0 ? "" : pair.Substring(equals + 1);
-                fields.Add(new KeyValuePair<string, string>(WebUtility.UrlDecode(name), WebUtility.UrlDecode(value)));
-            }
-            return fields;
         }
 
         private static HttpResponse Answer(string number, string url, List<string> errors)
